@@ -1,5 +1,4 @@
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
 
 namespace Sydera.MoCoPluginV2
 {

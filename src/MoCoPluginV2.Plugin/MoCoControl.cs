@@ -1,8 +1,6 @@
 using System.Threading;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
-using LcaEnums;
 
 
 

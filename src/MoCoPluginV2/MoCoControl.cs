@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using Echelon.LNS.Plugin.Framework;
 
 namespace Sydera.MoCoPluginV2
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
-using LcaEnums;
 
 namespace Sydera.MoCoPluginV2
 {

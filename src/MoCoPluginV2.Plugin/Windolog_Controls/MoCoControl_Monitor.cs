@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
-using LcaEnums;
 
 namespace Sydera.MoCoPluginV2
 {
@@ -88,103 +87,103 @@ namespace Sydera.MoCoPluginV2
             switch (nvMonitorPointName)
             {
                 case VAR_NAME.Cnt_nviAutoMode:
-                    this.hClass.SetDisplayVal(this.swtAutoMode, dataPointValue);
+                    hClass.SetDisplayVal(this.swtAutoMode, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviDawn:
-                    this.hClass.SetDisplayVal(this.swtDawn, dataPointValue);
+                    hClass.SetDisplayVal(this.swtDawn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviDusk:
-                    this.hClass.SetDisplayVal(this.swtDusk, dataPointValue);
+                    hClass.SetDisplayVal(this.swtDusk, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviFrost:
-                    this.hClass.SetDisplayVal(this.swtFrost, dataPointValue);
+                    hClass.SetDisplayVal(this.swtFrost, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviGlare:
-                    this.hClass.SetDisplayVal(this.swtGlare, dataPointValue);
+                    hClass.SetDisplayVal(this.swtGlare, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviGlobalCtrl:
-                    this.hClass.SetDisplayVal(this.txbGlobalContrlIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbGlobalContrlIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviGroupCtrl:
-                    this.hClass.SetDisplayVal(this.txbGroupControlIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbGroupControlIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviIceReset:
-                    this.hClass.SetDisplayVal(this.swtIceReset, dataPointValue);
+                    hClass.SetDisplayVal(this.swtIceReset, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviIllumLev:
-                    this.hClass.SetDisplayVal(this.txbIllumlevelIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbIllumlevelIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviIndoorRH:
-                    this.hClass.SetDisplayVal(this.txbIndoorRHIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbIndoorRHIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviInTemp:
-                    this.hClass.SetDisplayVal(this.txbInTempIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbInTempIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviInTempHigh:
-                    this.hClass.SetDisplayVal(this.swtInTempHigh, dataPointValue);
+                    hClass.SetDisplayVal(this.swtInTempHigh, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviLocalCtrl:
-                    this.hClass.SetDisplayVal(this.txbLocalControlIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbLocalControlIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviMaintnce:
-                    this.hClass.SetDisplayVal(this.swtMaintenance, dataPointValue);
+                    hClass.SetDisplayVal(this.swtMaintenance, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviOccManCmd:
-                    this.hClass.SetDisplayVal(this.txbOccManContrIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbOccManContrIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviOccSensor:
-                    this.hClass.SetDisplayVal(this.txbOccSensorIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbOccSensorIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviOutdoorRH:
-                    this.hClass.SetDisplayVal(this.txbOutdoorRHIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbOutdoorRHIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviOutTemp:
-                    this.hClass.SetDisplayVal(this.txbOutTemperatureIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbOutTemperatureIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviOverride:
-                    this.hClass.SetDisplayVal(this.swtOverride, dataPointValue);
+                    hClass.SetDisplayVal(this.swtOverride, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviRain:
-                    this.hClass.SetDisplayVal(this.swtRain, dataPointValue);
+                    hClass.SetDisplayVal(this.swtRain, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviScene:
-                    this.hClass.SetDisplayVal(this.txbSceneIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSceneIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviSetMaint:
-                    this.hClass.SetDisplayVal(this.txbSetMaintenance, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSetMaintenance, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviSetOverrd:
-                    this.hClass.SetDisplayVal(this.txbSetOverrideIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSetOverrideIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviSunAzimuth:
-                    this.hClass.SetDisplayVal(this.txbSunAzimuthIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSunAzimuthIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviSunElevatn:
-                    this.hClass.SetDisplayVal(this.txbSunElevationIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSunElevationIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviSunGlobRad:
-                    this.hClass.SetDisplayVal(this.txbSunGlobalRadIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSunGlobalRadIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviSunLux:
-                    this.hClass.SetDisplayVal(this.txbSunLuxIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSunLuxIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviTermLoad:
-                    this.hClass.SetDisplayVal(this.txbTermLoadIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbTermLoadIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviWindDir:
-                    this.hClass.SetDisplayVal(this.txbWindDirIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbWindDirIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviWindowCont:
-                    this.hClass.SetDisplayVal(this.swtWindowContact, dataPointValue);
+                    hClass.SetDisplayVal(this.swtWindowContact, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nviWindSpeed:
-                    this.hClass.SetDisplayVal(this.txbWindSpeedIn, dataPointValue);
+                    hClass.SetDisplayVal(this.txbWindSpeedIn, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nvoSetting:
-                    this.hClass.SetDisplayVal(this.txbSettingOut, dataPointValue);
+                    hClass.SetDisplayVal(this.txbSettingOut, dataPointValue);
                     break;
                 case VAR_NAME.Cnt_nvoStatus:
-                    this.hClass.SetDisplayVal(this.txbStatusOut, dataPointValue);
+                    hClass.SetDisplayVal(this.txbStatusOut, dataPointValue);
                     break;
             }
 

@@ -149,7 +149,7 @@ namespace Sydera.MoCoPluginV2
         {
             btnApply.Enabled = false;
             ShowWait(12);
-            CombineEarthPos(txbLatitude.Text, txbLongitude.Text, txbOceanLevel.Text);
+            txbEarthPosition.Text = CombineEarthPos(txbLatitude.Text, txbLongitude.Text, txbOceanLevel.Text);
             hClass.SetValue(txbEarthPosition, VAR_NAME.Nod_UCPTearthPosTm);            
             IncWait();
             

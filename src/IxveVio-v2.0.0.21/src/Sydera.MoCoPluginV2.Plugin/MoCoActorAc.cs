@@ -17,9 +17,9 @@ private void MoCoActorAC_Load(object sender, EventArgs e)
 }
 public void InitForm()
 {
-this.hClass.LonObject = this.LonObject;
-this.labMoCoDeviceShow.Text = this.hClass.GetMoCoDevice();
-this.hClass.CalcDevNum();
+hClass.LonObject = this.LonObject;
+this.labMoCoDeviceShow.Text = hClass.GetMoCoDevice();
+hClass.CalcDevNum();
 this.UpdateNode();
 this.btnMonitor.SetSwitch = true;
 base.DelMonitor("ActorMonitor");
@@ -47,54 +47,54 @@ return this.txbSlatRangeDownAC.Text + " " + this.txbSlatRangeUpAC.Text;
 public override void UpdateNode()
 {
 base.ShowWait(24);
-this.hClass.GetValue(this.txbLocationLabelAC, VAR_NAME.Act_SCPTlocation);
+hClass.GetValue(this.txbLocationLabelAC, VAR_NAME.Act_SCPTlocation);
 base.IncWait();
-this.hClass.GetValue(this.txbBacklashAC, VAR_NAME.Act_UCPTbacklash);
+hClass.GetValue(this.txbBacklashAC, VAR_NAME.Act_UCPTbacklash);
 base.IncWait();
-this.hClass.GetValue(this.txbCompensationTimeAC, VAR_NAME.Act_UCPTcompTime);
+hClass.GetValue(this.txbCompensationTimeAC, VAR_NAME.Act_UCPTcompTime);
 base.IncWait();
-this.hClass.GetValue(this.mesLowerEndlimitSwitchAC, VAR_NAME.Act_UCPTlowEndLimSw);
+hClass.GetValue(this.mesLowerEndlimitSwitchAC, VAR_NAME.Act_UCPTlowEndLimSw);
 base.IncWait();
-this.hClass.GetValue(this.txbMoveCountAC, VAR_NAME.Act_UCPTmoveCount);
+hClass.GetValue(this.txbMoveCountAC, VAR_NAME.Act_UCPTmoveCount);
 base.IncWait();
-this.hClass.GetValue(this.txbRuntimeDownAC, VAR_NAME.Act_UCPTrunTimeDn);
+hClass.GetValue(this.txbRuntimeDownAC, VAR_NAME.Act_UCPTrunTimeDn);
 base.IncWait();
-this.hClass.GetValue(this.txbRuntimeTiltAC, VAR_NAME.Act_UCPTrunTimeTtilt);
+hClass.GetValue(this.txbRuntimeTiltAC, VAR_NAME.Act_UCPTrunTimeTtilt);
 base.IncWait();
-this.hClass.GetValue(this.txbRuntimeUpAC, VAR_NAME.Act_UCPTrunTimeUp);
+hClass.GetValue(this.txbRuntimeUpAC, VAR_NAME.Act_UCPTrunTimeUp);
 base.IncWait();
-this.hClass.GetValue(this.txbSlatRangeAC, VAR_NAME.Act_UCPTslatRange);
+hClass.GetValue(this.txbSlatRangeAC, VAR_NAME.Act_UCPTslatRange);
 string[] slatRange = this.GetSlatRange(this.txbSlatRangeAC.Text);
 this.txbSlatRangeDownAC.Text = slatRange[0];
 this.txbSlatRangeUpAC.Text = slatRange[1];
 base.IncWait();
-this.hClass.GetValue(this.mesSlatShakeSwitchAC, VAR_NAME.Act_UCPTslatShakeFlg);
+hClass.GetValue(this.mesSlatShakeSwitchAC, VAR_NAME.Act_UCPTslatShakeFlg);
 base.IncWait();
-this.hClass.GetValue(this.txbStartDelay, VAR_NAME.Act_UCPTstartDelay);
+hClass.GetValue(this.txbStartDelay, VAR_NAME.Act_UCPTstartDelay);
 base.IncWait();
-this.hClass.GetValue(this.swtInteractionInAC, VAR_NAME.Act_nviInteraction);
+hClass.GetValue(this.swtInteractionInAC, VAR_NAME.Act_nviInteraction);
 base.IncWait();
-this.hClass.GetValue(this.txbInteractionAC, VAR_NAME.Act_nviInteraction_UCPTinteract);
+hClass.GetValue(this.txbInteractionAC, VAR_NAME.Act_nviInteraction_UCPTinteract);
 base.IncWait();
-this.hClass.GetValue(this.txbOverrideInAC, VAR_NAME.Act_nviSblndOvr);
+hClass.GetValue(this.txbOverrideInAC, VAR_NAME.Act_nviSblndOvr);
 base.IncWait();
-this.hClass.GetValue(this.txbSunBlindSetInAC, VAR_NAME.Act_nviSblndSet);
+hClass.GetValue(this.txbSunBlindSetInAC, VAR_NAME.Act_nviSblndSet);
 base.IncWait();
-this.hClass.GetValue(this.txbSunBlindStatusInAC, VAR_NAME.Act_nviSblndStatus);
+hClass.GetValue(this.txbSunBlindStatusInAC, VAR_NAME.Act_nviSblndStatus);
 base.IncWait();
-this.hClass.GetValue(this.swtLowerEndlimitOutAC, VAR_NAME.Act_nvoLowerEnd);
+hClass.GetValue(this.swtLowerEndlimitOutAC, VAR_NAME.Act_nvoLowerEnd);
 base.IncWait();
-this.hClass.GetValue(this.txbUpMaxSndTimeAC, VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime);
+hClass.GetValue(this.txbUpMaxSndTimeAC, VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime);
 base.IncWait();
-this.hClass.GetValue(this.txbLowMaxSndTimeAC, VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime);
+hClass.GetValue(this.txbLowMaxSndTimeAC, VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime);
 base.IncWait();
-this.hClass.GetValue(this.txbSunblindForwardOutAC, VAR_NAME.Act_nvoSblndFwd);
+hClass.GetValue(this.txbSunblindForwardOutAC, VAR_NAME.Act_nvoSblndFwd);
 base.IncWait();
-this.hClass.GetValue(this.txbSunBlindStatOutAC, VAR_NAME.Act_nvoSblndStatus);
+hClass.GetValue(this.txbSunBlindStatOutAC, VAR_NAME.Act_nvoSblndStatus);
 base.IncWait();
-this.hClass.GetValue(this.txbSunBlndStatMaxSndTimeAC, VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime);
+hClass.GetValue(this.txbSunBlndStatMaxSndTimeAC, VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime);
 base.IncWait();
-this.hClass.GetValue(this.swtUpperEndlimitOutAC, VAR_NAME.Act_nvoUpperEnd);
+hClass.GetValue(this.swtUpperEndlimitOutAC, VAR_NAME.Act_nvoUpperEnd);
 base.IncWait();
 base.CloseWait();
 }
@@ -102,52 +102,52 @@ private void SendNodeData()
 {
 this.btnApply.Enabled = false;
 base.ShowWait(24);
-this.hClass.SetValue(this.mesSlatShakeSwitchAC, VAR_NAME.Act_UCPTslatShakeFlg);
+hClass.SetValue(this.mesSlatShakeSwitchAC, VAR_NAME.Act_UCPTslatShakeFlg);
 base.IncWait();
 Thread.Sleep(2000);
-this.hClass.SetValue(this.txbLocationLabelAC, VAR_NAME.Act_SCPTlocation);
+hClass.SetValue(this.txbLocationLabelAC, VAR_NAME.Act_SCPTlocation);
 base.IncWait();
-this.hClass.SetValue(this.txbBacklashAC, VAR_NAME.Act_UCPTbacklash);
+hClass.SetValue(this.txbBacklashAC, VAR_NAME.Act_UCPTbacklash);
 base.IncWait();
-this.hClass.SetValue(this.txbCompensationTimeAC, VAR_NAME.Act_UCPTcompTime);
+hClass.SetValue(this.txbCompensationTimeAC, VAR_NAME.Act_UCPTcompTime);
 base.IncWait();
-this.hClass.SetValue(this.mesLowerEndlimitSwitchAC, VAR_NAME.Act_UCPTlowEndLimSw);
+hClass.SetValue(this.mesLowerEndlimitSwitchAC, VAR_NAME.Act_UCPTlowEndLimSw);
 base.IncWait();
 base.IncWait();
-this.hClass.SetValue(this.txbRuntimeDownAC, VAR_NAME.Act_UCPTrunTimeDn);
+hClass.SetValue(this.txbRuntimeDownAC, VAR_NAME.Act_UCPTrunTimeDn);
 base.IncWait();
-this.hClass.SetValue(this.txbRuntimeTiltAC, VAR_NAME.Act_UCPTrunTimeTtilt);
+hClass.SetValue(this.txbRuntimeTiltAC, VAR_NAME.Act_UCPTrunTimeTtilt);
 base.IncWait();
-this.hClass.SetValue(this.txbRuntimeUpAC, VAR_NAME.Act_UCPTrunTimeUp);
+hClass.SetValue(this.txbRuntimeUpAC, VAR_NAME.Act_UCPTrunTimeUp);
 base.IncWait();
 this.txbSlatRangeAC.Text = this.CombineSlatRange();
-this.hClass.SetValue(this.txbSlatRangeAC, VAR_NAME.Act_UCPTslatRange);
+hClass.SetValue(this.txbSlatRangeAC, VAR_NAME.Act_UCPTslatRange);
 base.IncWait();
-this.hClass.SetValue(this.txbStartDelay, VAR_NAME.Act_UCPTstartDelay);
+hClass.SetValue(this.txbStartDelay, VAR_NAME.Act_UCPTstartDelay);
 base.IncWait();
-this.hClass.SetValue(this.swtInteractionInAC, VAR_NAME.Act_nviInteraction);
+hClass.SetValue(this.swtInteractionInAC, VAR_NAME.Act_nviInteraction);
 base.IncWait();
-this.hClass.SetValue(this.txbInteractionAC, VAR_NAME.Act_nviInteraction_UCPTinteract);
+hClass.SetValue(this.txbInteractionAC, VAR_NAME.Act_nviInteraction_UCPTinteract);
 base.IncWait();
-this.hClass.SetValue(this.txbOverrideInAC, VAR_NAME.Act_nviSblndOvr);
+hClass.SetValue(this.txbOverrideInAC, VAR_NAME.Act_nviSblndOvr);
 base.IncWait();
-this.hClass.SetValue(this.txbSunBlindSetInAC, VAR_NAME.Act_nviSblndSet);
+hClass.SetValue(this.txbSunBlindSetInAC, VAR_NAME.Act_nviSblndSet);
 base.IncWait();
-this.hClass.SetValue(this.txbSunBlindStatusInAC, VAR_NAME.Act_nviSblndStatus);
+hClass.SetValue(this.txbSunBlindStatusInAC, VAR_NAME.Act_nviSblndStatus);
 base.IncWait();
-this.hClass.SetValue(this.swtLowerEndlimitOutAC, VAR_NAME.Act_nvoLowerEnd);
+hClass.SetValue(this.swtLowerEndlimitOutAC, VAR_NAME.Act_nvoLowerEnd);
 base.IncWait();
-this.hClass.SetValue(this.txbUpMaxSndTimeAC, VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime);
+hClass.SetValue(this.txbUpMaxSndTimeAC, VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime);
 base.IncWait();
-this.hClass.SetValue(this.txbLowMaxSndTimeAC, VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime);
+hClass.SetValue(this.txbLowMaxSndTimeAC, VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime);
 base.IncWait();
-this.hClass.SetValue(this.txbSunblindForwardOutAC, VAR_NAME.Act_nvoSblndFwd);
+hClass.SetValue(this.txbSunblindForwardOutAC, VAR_NAME.Act_nvoSblndFwd);
 base.IncWait();
-this.hClass.SetValue(this.txbSunBlindStatOutAC, VAR_NAME.Act_nvoSblndStatus);
+hClass.SetValue(this.txbSunBlindStatOutAC, VAR_NAME.Act_nvoSblndStatus);
 base.IncWait();
-this.hClass.SetValue(this.txbSunBlndStatMaxSndTimeAC, VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime);
+hClass.SetValue(this.txbSunBlndStatMaxSndTimeAC, VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime);
 base.IncWait();
-this.hClass.SetValue(this.swtUpperEndlimitOutAC, VAR_NAME.Act_nvoUpperEnd);
+hClass.SetValue(this.swtUpperEndlimitOutAC, VAR_NAME.Act_nvoUpperEnd);
 base.IncWait();
 base.CloseWait();
 this.btnApply.Enabled = true;
@@ -215,19 +215,19 @@ this.ChangeForeColor(this.swtUpperEndlimitOutAC, VAR_NAME.Act_nvoUpperEnd);
 }
 private void txbInteractionAC_DoubleClick(object sender, EventArgs e)
 {
-this.hClass.ShowSetDlg(this.txbInteractionAC, VAR_NAME.Act_nviInteraction_UCPTinteract, " ");
+hClass.ShowSetDlg(this.txbInteractionAC, VAR_NAME.Act_nviInteraction_UCPTinteract, " ");
 }
 private void txbOverrideInAC_DoubleClick(object sender, EventArgs e)
 {
-this.hClass.ShowSetDlg(this.txbOverrideInAC, VAR_NAME.Act_nviSblndOvr, " ");
+hClass.ShowSetDlg(this.txbOverrideInAC, VAR_NAME.Act_nviSblndOvr, " ");
 }
 private void txbSunBlindSetInAC_DoubleClick(object sender, EventArgs e)
 {
-this.hClass.ShowSetDlg(this.txbSunBlindSetInAC, VAR_NAME.Act_nviSblndSet, " ");
+hClass.ShowSetDlg(this.txbSunBlindSetInAC, VAR_NAME.Act_nviSblndSet, " ");
 }
 private void txbSunBlindStatusInAC_DoubleClick(object sender, EventArgs e)
 {
-this.hClass.ShowSetDlg(this.txbSunBlindStatusInAC, VAR_NAME.Act_nviSblndStatus, " ");
+hClass.ShowSetDlg(this.txbSunBlindStatusInAC, VAR_NAME.Act_nviSblndStatus, " ");
 }
 private void myTabControl1_Selected(object sender, TabControlEventArgs e)
 {
@@ -263,28 +263,28 @@ string text = ((ILcaDataPoint)dataPoint).FormattedValue.ToString();
 switch (varName)
 {
 case VAR_NAME.Act_nviInteraction:
-this.hClass.SetDisplayVal(this.swtInteractionInAC, text);
+hClass.SetDisplayVal(this.swtInteractionInAC, text);
 break;
 case VAR_NAME.Act_nviSblndOvr:
-this.hClass.SetDisplayVal(this.txbOverrideInAC, text);
+hClass.SetDisplayVal(this.txbOverrideInAC, text);
 break;
 case VAR_NAME.Act_nviSblndSet:
-this.hClass.SetDisplayVal(this.txbSunBlindSetInAC, text);
+hClass.SetDisplayVal(this.txbSunBlindSetInAC, text);
 break;
 case VAR_NAME.Act_nviSblndStatus:
-this.hClass.SetDisplayVal(this.txbSunBlindStatusInAC, text);
+hClass.SetDisplayVal(this.txbSunBlindStatusInAC, text);
 break;
 case VAR_NAME.Act_nvoLowerEnd:
-this.hClass.SetDisplayVal(this.swtLowerEndlimitOutAC, text);
+hClass.SetDisplayVal(this.swtLowerEndlimitOutAC, text);
 break;
 case VAR_NAME.Act_nvoSblndFwd:
-this.hClass.SetDisplayVal(this.txbSunblindForwardOutAC, text);
+hClass.SetDisplayVal(this.txbSunblindForwardOutAC, text);
 break;
 case VAR_NAME.Act_nvoSblndStatus:
-this.hClass.SetDisplayVal(this.txbSunBlindStatOutAC, text);
+hClass.SetDisplayVal(this.txbSunBlindStatOutAC, text);
 break;
 case VAR_NAME.Act_nvoUpperEnd:
-this.hClass.SetDisplayVal(this.swtUpperEndlimitOutAC, text);
+hClass.SetDisplayVal(this.swtUpperEndlimitOutAC, text);
 break;
 }
 }
@@ -301,11 +301,11 @@ MoCoInterface.MonitorOn[1] = false;
 }
 private void txbLocationLabelAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_SCPTlocation);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_SCPTlocation);
 }
 private void txbLocationLabelAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_SCPTlocation, this.txbLocationLabelAC);
+hClass.CheckInput(VAR_NAME.Act_SCPTlocation, this.txbLocationLabelAC);
 }
 private void txbLocationLabelAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -320,11 +320,11 @@ this.ChangeBackColor(this.txbLocationLabelAC, VAR_NAME.Act_SCPTlocation);
 }
 private void txbBacklashAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTbacklash);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTbacklash);
 }
 private void txbBacklashAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_UCPTbacklash, this.txbBacklashAC);
+hClass.CheckInput(VAR_NAME.Act_UCPTbacklash, this.txbBacklashAC);
 }
 private void txbBacklashAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -339,11 +339,11 @@ this.ChangeBackColor(this.txbBacklashAC, VAR_NAME.Act_UCPTbacklash);
 }
 private void txbCompensationTimeAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTcompTime);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTcompTime);
 }
 private void txbCompensationTimeAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_UCPTcompTime, this.txbCompensationTimeAC);
+hClass.CheckInput(VAR_NAME.Act_UCPTcompTime, this.txbCompensationTimeAC);
 }
 private void txbCompensationTimeAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -358,17 +358,17 @@ this.ChangeBackColor(this.txbCompensationTimeAC, VAR_NAME.Act_UCPTcompTime);
 }
 private void mesLowerEndlimitSwitchAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTlowEndLimSw);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTlowEndLimSw);
 }
 private void mesLowerEndlimitSwitchAC_Click(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTlowEndLimSw);
-this.hClass.CheckInput(VAR_NAME.Act_UCPTlowEndLimSw, this.mesLowerEndlimitSwitchAC);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTlowEndLimSw);
+hClass.CheckInput(VAR_NAME.Act_UCPTlowEndLimSw, this.mesLowerEndlimitSwitchAC);
 this.ChangeForeColor(this.mesLowerEndlimitSwitchAC, VAR_NAME.Act_UCPTlowEndLimSw);
 }
 private void txbMoveCountAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTmoveCount);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTmoveCount);
 }
 private void txbMoveCountAC_Validating(object sender, CancelEventArgs e)
 {
@@ -376,11 +376,11 @@ this.ChangeBackColor(this.txbMoveCountAC, VAR_NAME.Act_UCPTmoveCount);
 }
 private void txbRuntimeDownAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTrunTimeDn);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTrunTimeDn);
 }
 private void txbRuntimeDownAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_UCPTrunTimeDn, this.txbRuntimeDownAC);
+hClass.CheckInput(VAR_NAME.Act_UCPTrunTimeDn, this.txbRuntimeDownAC);
 }
 private void txbRuntimeDownAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -395,11 +395,11 @@ this.ChangeBackColor(this.txbRuntimeDownAC, VAR_NAME.Act_UCPTrunTimeDn);
 }
 private void txbRuntimeTiltAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTrunTimeTtilt);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTrunTimeTtilt);
 }
 private void txbRuntimeTiltAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_UCPTrunTimeTtilt, this.txbRuntimeTiltAC);
+hClass.CheckInput(VAR_NAME.Act_UCPTrunTimeTtilt, this.txbRuntimeTiltAC);
 }
 private void txbRuntimeTiltAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -414,11 +414,11 @@ this.ChangeBackColor(this.txbRuntimeTiltAC, VAR_NAME.Act_UCPTrunTimeTtilt);
 }
 private void txbRuntimeUpAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTrunTimeUp);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTrunTimeUp);
 }
 private void txbRuntimeUpAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_UCPTrunTimeUp, this.txbRuntimeUpAC);
+hClass.CheckInput(VAR_NAME.Act_UCPTrunTimeUp, this.txbRuntimeUpAC);
 }
 private void txbRuntimeUpAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -433,12 +433,12 @@ this.ChangeBackColor(this.txbRuntimeUpAC, VAR_NAME.Act_UCPTrunTimeUp);
 }
 private void txbSlatRangeAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTslatRange);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTslatRange);
 }
 private void txbSlatRangeAC_Leave(object sender, EventArgs e)
 {
 this.txbSlatRangeAC.Text = this.CombineSlatRange();
-this.hClass.CheckInput(VAR_NAME.Act_UCPTslatRange, this.txbSlatRangeAC);
+hClass.CheckInput(VAR_NAME.Act_UCPTslatRange, this.txbSlatRangeAC);
 string[] slatRange = this.GetSlatRange(this.txbSlatRangeAC.Text);
 this.txbSlatRangeDownAC.Text = slatRange[0];
 this.txbSlatRangeUpAC.Text = slatRange[1];
@@ -458,21 +458,21 @@ this.txbSlatRangeUpAC.BackColor = this.txbSlatRangeAC.BackColor;
 }
 private void mesSlatShakeSwitchAC_Click(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTslatShakeFlg);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTslatShakeFlg);
 }
 private void mesSlatShakeSwitchAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTslatShake);
-this.hClass.CheckInput(VAR_NAME.Act_UCPTslatShakeFlg, this.mesSlatShakeSwitchAC);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTslatShake);
+hClass.CheckInput(VAR_NAME.Act_UCPTslatShakeFlg, this.mesSlatShakeSwitchAC);
 this.ChangeForeColor(this.mesSlatShakeSwitchAC, VAR_NAME.Act_UCPTslatShakeFlg);
 }
 private void txbStartDelay_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_UCPTstartDelay);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_UCPTstartDelay);
 }
 private void txbStartDelay_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_UCPTstartDelay, this.txbStartDelay);
+hClass.CheckInput(VAR_NAME.Act_UCPTstartDelay, this.txbStartDelay);
 }
 private void txbStartDelay_KeyDown(object sender, KeyEventArgs e)
 {
@@ -487,21 +487,21 @@ this.ChangeBackColor(this.txbStartDelay, VAR_NAME.Act_UCPTstartDelay);
 }
 private void swtInteractionInAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nviInteraction);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nviInteraction);
 }
 private void swtInteractionInAC_Click(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nviInteraction);
-this.hClass.CheckInput(VAR_NAME.Act_nviInteraction, this.swtInteractionInAC);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nviInteraction);
+hClass.CheckInput(VAR_NAME.Act_nviInteraction, this.swtInteractionInAC);
 this.ChangeForeColor(this.swtInteractionInAC, VAR_NAME.Act_nviInteraction);
 }
 private void txbInteractionAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nviInteraction_UCPTinteract);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nviInteraction_UCPTinteract);
 }
 private void txbInteractionAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_nviInteraction_UCPTinteract, this.txbInteractionAC);
+hClass.CheckInput(VAR_NAME.Act_nviInteraction_UCPTinteract, this.txbInteractionAC);
 }
 private void txbInteractionAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -516,11 +516,11 @@ this.ChangeBackColor(this.txbInteractionAC, VAR_NAME.Act_nviInteraction_UCPTinte
 }
 private void txbOverrideInAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nviSblndOvr);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nviSblndOvr);
 }
 private void txbOverrideInAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_nviSblndOvr, this.txbOverrideInAC);
+hClass.CheckInput(VAR_NAME.Act_nviSblndOvr, this.txbOverrideInAC);
 }
 private void txbOverrideInAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -535,11 +535,11 @@ this.ChangeBackColor(this.txbOverrideInAC, VAR_NAME.Act_nviSblndOvr);
 }
 private void txbSunBlindSetInAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nviSblndSet);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nviSblndSet);
 }
 private void txbSunBlindSetInAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_nviSblndSet, this.txbSunBlindSetInAC);
+hClass.CheckInput(VAR_NAME.Act_nviSblndSet, this.txbSunBlindSetInAC);
 }
 private void txbSunBlindSetInAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -554,11 +554,11 @@ this.ChangeBackColor(this.txbSunBlindSetInAC, VAR_NAME.Act_nviSblndSet);
 }
 private void txbSunBlindStatusInAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nviSblndStatus);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nviSblndStatus);
 }
 private void txbSunBlindStatusInAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_nviSblndStatus, this.txbSunBlindStatusInAC);
+hClass.CheckInput(VAR_NAME.Act_nviSblndStatus, this.txbSunBlindStatusInAC);
 }
 private void txbSunBlindStatusInAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -573,17 +573,17 @@ this.ChangeBackColor(this.txbSunBlindStatusInAC, VAR_NAME.Act_nviSblndStatus);
 }
 private void swtLowerEndlimitOutAC_Click(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoLowerEnd);
-this.hClass.CheckInput(VAR_NAME.Act_nvoLowerEnd, this.swtLowerEndlimitOutAC);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoLowerEnd);
+hClass.CheckInput(VAR_NAME.Act_nvoLowerEnd, this.swtLowerEndlimitOutAC);
 this.ChangeForeColor(this.swtLowerEndlimitOutAC, VAR_NAME.Act_nvoLowerEnd);
 }
 private void txbSunBlndStatMaxSndTimeAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime);
 }
 private void txbSunBlndStatMaxSndTimeAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime, this.txbSunBlndStatMaxSndTimeAC);
+hClass.CheckInput(VAR_NAME.Act_nvoSblndStatus_SCPTmaxSendTime, this.txbSunBlndStatMaxSndTimeAC);
 }
 private void txbSunBlndStatMaxSndTimeAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -598,17 +598,17 @@ this.ChangeBackColor(this.txbSunBlndStatMaxSndTimeAC, VAR_NAME.Act_nvoSblndStatu
 }
 private void swtUpperEndlimitOutAC_Click(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoUpperEnd);
-this.hClass.CheckInput(VAR_NAME.Act_nvoUpperEnd, this.swtUpperEndlimitOutAC);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoUpperEnd);
+hClass.CheckInput(VAR_NAME.Act_nvoUpperEnd, this.swtUpperEndlimitOutAC);
 this.ChangeForeColor(this.swtUpperEndlimitOutAC, VAR_NAME.Act_nvoUpperEnd);
 }
 private void txbUpMaxSndTimeAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime);
 }
 private void txbUpMaxSndTimeAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime, this.txbUpMaxSndTimeAC);
+hClass.CheckInput(VAR_NAME.Act_nvoUpperEnd_SCPTmaxSendTime, this.txbUpMaxSndTimeAC);
 }
 private void txbUpMaxSndTimeAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -623,11 +623,11 @@ this.ChangeBackColor(this.txbUpMaxSndTimeAC, VAR_NAME.Act_nvoUpperEnd_SCPTmaxSen
 }
 private void txbLowMaxSndTimeAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime);
 }
 private void txbLowMaxSndTimeAC_Leave(object sender, EventArgs e)
 {
-this.hClass.CheckInput(VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime, this.txbLowMaxSndTimeAC);
+hClass.CheckInput(VAR_NAME.Act_nvoLowerEnd_SCPTmaxSendTime, this.txbLowMaxSndTimeAC);
 }
 private void txbLowMaxSndTimeAC_KeyDown(object sender, KeyEventArgs e)
 {
@@ -642,19 +642,19 @@ this.ChangeBackColor(this.txbLowMaxSndTimeAC, VAR_NAME.Act_nvoLowerEnd_SCPTmaxSe
 }
 private void txbLowerEndlimitOutAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoLowerEnd);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoLowerEnd);
 }
 private void txbUpperEndlimitOutAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoUpperEnd);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoUpperEnd);
 }
 private void txbSunblindForwardOutAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoSblndFwd);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoSblndFwd);
 }
 private void txbSunBlindStatOutAC_Enter(object sender, EventArgs e)
 {
-this.txbInfoNode.Text = this.hClass.DescribeText(VAR_NAME.Act_nvoSblndStatus);
+this.txbInfoNode.Text = hClass.DescribeText(VAR_NAME.Act_nvoSblndStatus);
 }
 protected override void Dispose(bool disposing)
 {

@@ -8,7 +8,7 @@ namespace Sydera.MoCoPluginV2
     /// <summary>
     /// Switch from green to dark green.
     /// </summary>
-    public sealed class MySwitch : Label
+    public class MySwitch : Label
     {
         private bool _setSwitch;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Echelon.LNS.Plugin.Framework;
 using Echelon.LNS.Interop;
 
 using Sydera.MoCoPluginV2.Properties;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
-using LcaEnums;
 
 namespace Sydera.MoCoPluginV2
 {

@@ -1,0 +1,265 @@
+namespace Sydera.MoCoPluginV2
+{
+    /// <summary>Kind of a LON point in the VarLon table</summary>
+    public enum VAR_TYPE
+    {
+        CP,
+        NV,
+        NV_CP
+    }
+
+    /// <summary>One member per row of the VarLon table of hClass; the value is the row number</summary>
+    public enum VAR_NAME
+    {
+        Nod_SCPTdevMajVer = 0,
+        Nod_SCPTdevMinVer = 1,
+        Nod_SCPTsummerTime = 2,
+        Nod_SCPTwinterTime = 3,
+        Nod_UCPTaddrHost = 4,
+        Nod_UCPTearthPosTm = 5,
+        Nod_UCPTModeDCFlg = 6,
+        Nod_UCPTversDetails = 7,
+        Nod_nviInitExtBus = 8,
+        Nod_nviObjRequest = 9,
+        Nod_nviTimeSet = 10,
+        Nod_nvoFileDirectory = 11,
+        Nod_nvoStatus = 12,
+        Nod_nvoStatus_SCPTmaxSndT = 13,
+        Nod_UCPToutpLinks = 14,
+        Act_SCPTlocation = 15,
+        Act_UCPTbacklash = 16,
+        Act_UCPTcompTime = 17,
+        Act_UCPTlowEndLimSw = 18,
+        Act_UCPTmoveCount = 19,
+        Act_UCPTrunTimeDn = 20,
+        Act_UCPTrunTimeTtilt = 21,
+        Act_UCPTrunTimeUp = 22,
+        Act_UCPTslatRange = 23,
+        Act_UCPTslatShake = 24,
+        Act_UCPTstartDelay = 25,
+        Act_UCPTspeedTilt = 26,
+        Act_UCPTtensionRelief = 27,
+        Act_UCPTcascLinks = 28,
+        Act_UCPTimpBacklash = 29,
+        Act_UCPTimpMove = 30,
+        Act_UCPTimpTilt = 31,
+        Act_UCPTimpUpEnd = 32,
+        Act_UCPTrefCount = 33,
+        Act_UCPTrpmMoveDown = 34,
+        Act_UCPTrpmMoveUp = 35,
+        Act_UCPTrpmTilt = 36,
+        Act_nviInteraction = 37,
+        Act_nviInteraction_UCPTinteract = 38,
+        Act_nviSblndOvr = 39,
+        Act_nviSblndSet = 40,
+        Act_nviSblndStatus = 41,
+        Act_nvoLowerEnd = 42,
+        Act_nvoLowerEnd_SCPTmaxSendTime = 43,
+        Act_nvoSblndFwd = 44,
+        Act_nvoSblndStatus = 45,
+        Act_nvoSblndStatus_SCPTmaxSendTime = 46,
+        Act_nvoUpperEnd = 47,
+        Act_nvoUpperEnd_SCPTmaxSendTime = 48,
+        ActDc_UCPTlowEndLimSwFlg = 49,
+        ActDc_UCPTbacklash = 50,
+        ActDc_UCPTrunTimeDn = 51,
+        ActDc_UCPTrunTimeTilt = 52,
+        ActDc_UCPTrunTimeUp = 53,
+        ActDc_UCPTimpUpEnd = 54,
+        ActDc_UCPTspeedTilt = 55,
+        ActDc_UCPTtensionReliefFlg = 56,
+        Act_UCPTslatShakeFlg = 57,
+        Key_SCPTlocation = 58,
+        Key_SCPTmaxSendTime = 59,
+        Key_UCPTdlyEndShort = 60,
+        Key_UCPTdlyStartLong = 61,
+        Key_UCPTkeyMode = 62,
+        Key_UCPTlocalCtrl = 63,
+        Key_UCPTsetgDown = 64,
+        Key_UCPTsetgStop = 65,
+        Key_UCPTsetgUp = 66,
+        Key_UCPTstepAngle = 67,
+        Key_nviSwitchFbDn = 68,
+        Key_nviSwitchFbUp = 69,
+        Key_nvoSetting = 70,
+        Key_nvoSwitchUp = 71,
+        Key_nvoSwitchDn = 72,
+        Occ_SCPTlocation = 73,
+        Occ_SCPTmaxSendTime = 74,
+        Occ_UCPTinvertInput = 75,
+        Occ_nvoOccupDn = 76,
+        Occ_nvoOccupUp = 77,
+        Scn_SCPTlocation = 78,
+        Scn_nviSceneFbDn = 79,
+        Scn_nviSceneFbUp = 80,
+        Scn_nvoSceneDn = 81,
+        Scn_nvoSceneDn_UCPTsceneNmbr = 82,
+        Scn_nvoSceneUp = 83,
+        Scn_nvoSceneUp_SCPTsceneNmbr = 84,
+        Cnt_SCPTbypassTime = 85,
+        Cnt_SCPTdefaultSetting = 86,
+        Cnt_SCPTlocation = 87,
+        Cnt_UCPTdefaultPos = 88,
+        Cnt_UCPTnvPriority00 = 89,
+        Cnt_UCPTnvPriority01 = 90,
+        Cnt_UCPTnvPriority02 = 91,
+        Cnt_UCPTnvPriority03 = 92,
+        Cnt_UCPTnvPriority04 = 93,
+        Cnt_UCPTnvPriority05 = 94,
+        Cnt_UCPTnvPriority06 = 95,
+        Cnt_UCPTnvPriority07 = 96,
+        Cnt_UCPTnvPriority08 = 97,
+        Cnt_UCPTnvPriority09 = 98,
+        Cnt_UCPTnvPriority10 = 99,
+        Cnt_UCPTnvPriority11 = 100,
+        Cnt_UCPTnvPriority12 = 101,
+        Cnt_UCPTnvPriority13 = 102,
+        Cnt_UCPTnvPriority14 = 103,
+        Cnt_UCPTnvPriority15 = 104,
+        Cnt_nviAutoMode = 105,
+        Cnt_nviDawn = 106,
+        Cnt_nviDawn_UCPTdawnPos11 = 107,
+        Cnt_nviDusk = 108,
+        Cnt_nviDusk_UCPTduskPos12 = 109,
+        Cnt_nviFrost = 110,
+        Cnt_nviFrost_SCPTclOffDelay = 111,
+        Cnt_nviFrost_SCPTclOnDelay = 112,
+        Cnt_nviFrost_SCPTmaxRcvTime = 113,
+        Cnt_nviFrost_UCPTfrostPos9 = 114,
+        Cnt_nviGlare = 115,
+        Cnt_nviGlare_UCPTglarePos13 = 116,
+        Cnt_nviGlobalCtrl = 117,
+        Cnt_nviGroupCtrl = 118,
+        Cnt_nviIceReset = 119,
+        Cnt_nviIceReset_UCPTiceRH = 120,
+        Cnt_nviIceReset_UCPTrainHistory = 121,
+        Cnt_nviIllumLev = 122,
+        Cnt_nviIllumLev_SCPTluxSetpoint = 123,
+        Cnt_nviIllumLev_SCPTstepValue = 124,
+        Cnt_nviIndoorRH = 125,
+        Cnt_nviIndoorRH_SCPTonOffHysteresis = 126,
+        Cnt_nviIndoorRH_SCPTstepValue = 127,
+        Cnt_nviIndoorRH_UCPTthresholdRH = 128,
+        Cnt_nviInTemp = 129,
+        Cnt_nviInTemp_SCPTmaxRemoteTempSetpoint = 130,
+        Cnt_nviInTemp_SCPTonOffHysteresis = 131,
+        Cnt_nviInTemp_SCPTstepValue = 132,
+        Cnt_nviInTemp_SCPTstepValue_Flag = 133,
+        Cnt_nviInTempHigh = 134,
+        Cnt_nviInTempHigh_SCPTstepValue = 135,
+        Cnt_nviLocalCtrl = 136,
+        Cnt_nviMaintnce = 137,
+        Cnt_nviMaintnce_UCPTmaintPos15 = 138,
+        Cnt_nviOccManCmd = 139,
+        Cnt_nviOccSensor = 140,
+        Cnt_nviOutdoorRH = 141,
+        Cnt_nviOutdoorRH_UCPTiceRH = 142,
+        Cnt_nviOutTemp = 143,
+        Cnt_nviOutTemp_UCPTfrostTemp = 144,
+        Cnt_nviOverride = 145,
+        Cnt_nviOverride_UCPToverrdPos14 = 146,
+        Cnt_nviRain = 147,
+        Cnt_nviRain_SCPTclOffDelay = 148,
+        Cnt_nviRain_SCPTclOnDelay = 149,
+        Cnt_nviRain_SCPTmaxRcvTime = 150,
+        Cnt_nviRain_UCPTrainHistory = 151,
+        Cnt_nviRain_UCPTrainPos8 = 152,
+        Cnt_nviScene = 153,
+        Cnt_nviScene_UCPTdawnPos11 = 154,
+        Cnt_nviScene_UCPTduskPos12 = 155,
+        Cnt_nviScene_UCPTfrostPos9 = 156,
+        Cnt_nviScene_UCPTglarePos13 = 157,
+        Cnt_nviScene_UCPTlocalIP1 = 158,
+        Cnt_nviScene_UCPTmaintPos15 = 159,
+        Cnt_nviScene_UCPToverrdPos14 = 160,
+        Cnt_nviScene_UCPTrainPos8 = 161,
+        Cnt_nviScene_UCPTscenePos2 = 162,
+        Cnt_nviScene_UCPTscenePos3 = 163,
+        Cnt_nviScene_UCPTscenePos4 = 164,
+        Cnt_nviScene_UCPTscenePos5 = 165,
+        Cnt_nviScene_UCPTscenePos6 = 166,
+        Cnt_nviScene_UCPTsunOffPos16 = 167,
+        Cnt_nviScene_UCPTsunPos10 = 168,
+        Cnt_nviScene_UCPTwindPos7 = 169,
+        Cnt_nviSetMaint = 170,
+        Cnt_nviSetOverrd = 171,
+        Cnt_nviSunAzimuth = 172,
+        Cnt_nviSunElevatn = 173,
+        Cnt_nviSunGlobRad = 174,
+        Cnt_nviSunGlobRad_SCPTclOffDelay = 175,
+        Cnt_nviSunGlobRad_UCPTsunOffThreshold = 176,
+        Cnt_nviSunGlobRad_UCPTsunOnThreshold = 177,
+        Cnt_nviSunLux = 178,
+        Cnt_nviSunLux_SCPTclOffDelay = 179,
+        Cnt_nviSunLux_SCPTclOnDelay = 180,
+        Cnt_nviSunLux_SCPTorientation = 181,
+        Cnt_nviSunLux_UCPTminSlatAngle = 182,
+        Cnt_nviSunLux_UCPTminSlatStep = 183,
+        Cnt_nviSunLux_UCPToffAngleUse = 184,
+        Cnt_nviSunLux_UCPTscreenLength = 185,
+        Cnt_nviSunLux_UCPTsunDepth = 186,
+        Cnt_nviSunLux_UCPTsunOffPos16 = 187,
+        Cnt_nviSunLux_UCPTsunOffThreshold = 188,
+        Cnt_nviSunLux_UCPTsunOnThreshold = 189,
+        Cnt_nviSunLux_UCPTsunPos10 = 190,
+        Cnt_nviSunLux_UCPTsunTrackUpdate = 191,
+        Cnt_nviTermLoad = 192,
+        Cnt_nviWindDir = 193,
+        Cnt_nviWindDir_SCPTclOffDelay = 194,
+        Cnt_nviWindDir_SCPTclOnDelay = 195,
+        Cnt_nviWindDir_SCPTorientation = 196,
+        Cnt_nviWindDir_UCPTwindThreshold = 197,
+        Cnt_nviWindowCont = 198,
+        Cnt_nviWindowCont_SCPTdefaultSetting = 199,
+        Cnt_nviWindowCont_SCPTmaxRcvTime = 200,
+        Cnt_nviWindSpeed = 201,
+        Cnt_nviWindSpeed_SCPTclOffDelay = 202,
+        Cnt_nviWindSpeed_SCPTclOnDelay = 203,
+        Cnt_nviWindSpeed_SCPTmaxRcvTime = 204,
+        Cnt_nviWindSpeed_UCPTwindPos7 = 205,
+        Cnt_nviWindSpeed_UCPTwindThreshold = 206,
+        Cnt_nvoSetting = 207,
+        Cnt_nvoSetting_SCPTmaxSendTime = 208,
+        Cnt_nvoStatus = 209,
+        Cnt_nvoStatus_SCPTmaxSendTime = 210,
+    }
+
+    /// <summary>One row of the VarLon table: the name of a CP, an NV or a CP of an NV, and its block</summary>
+    public class varLon
+    {
+        private readonly string _name;
+        private readonly string _cpName;
+        private readonly bool _useDevNum;
+
+        public varLon(string name, VAR_TYPE type, string block, bool useDevNum)
+            : this(name, null, type, block, useDevNum)
+        {
+        }
+
+        public varLon(string nvName, string cpName, VAR_TYPE type, string block, bool useDevNum)
+        {
+            _name = nvName;
+            _cpName = cpName;
+            this.type = type;
+            _useDevNum = useDevNum;
+        }
+
+        /// <summary>Gets or sets if the value is changed and not yet written</summary>
+        public bool valChanged { get; set; }
+
+        /// <summary>Gets the NV or CP name</summary>
+        public string VarName => _name;
+
+        /// <summary>Gets the CP name of an NV_CP row</summary>
+        public string VarNV_CP => _cpName;
+
+        /// <summary>Gets the kind of the row</summary>
+        public VAR_TYPE type { get; }
+
+        /// <summary>Gets the NV or CP name, with the device number of the channel where the row uses one</summary>
+        public string getName(string devNum)
+        {
+            return _useDevNum ? _name + devNum : _name;
+        }
+    }
+}
