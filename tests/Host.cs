@@ -47,6 +47,29 @@ namespace Sydera.MoCoPluginV2.Tests
             return Form;
         }
 
+        /// <summary>The screen in the plug-in window.</summary>
+        public Control Screen => Form.Controls.Find("pnlMainForm", true).Single().Controls[0];
+
+        /// <summary>Selects the tab pages that hold a control, so that it shows.</summary>
+        public static T Show<T>(T control) where T : Control
+        {
+            for (Control c = control; c.Parent != null; c = c.Parent)
+            {
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            }
+            Application.DoEvents();
+            return control;
+        }
+
+        /// <summary>Writes a value of the network through the host, as a device or another tool would.</summary>
+        public void Write(string target, string nv, string text)
+        {
+            var variable = (ILcaNetworkVariable)((ILcaNetworkVariables)((ILcaLonMarkObject)System.Find(target)).NetworkVariables).ItemByProgrammaticName(nv);
+            ((ILcaDataPoint)variable.GetDataPoint(0)).FormattedValue = text;
+            Application.DoEvents();
+        }
+
         public T Find<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
 
         /// <summary>The value stored in the network for a CP or NV ("Device/Object", "name") or a CP of an NV ("nv/cp").</summary>
@@ -63,6 +86,9 @@ namespace Sydera.MoCoPluginV2.Tests
                 return ((LcaNetworkVariable)((ILcaNetworkVariables)obj.NetworkVariables).ItemByProgrammaticName(name)).Point.Value;
             return ((LcaConfigProperty)((ILcaConfigProperties)obj.ConfigProperties)[name]).Point.Value;
         }
+
+        /// <summary>A private field of a form or screen, such as a menu item.</summary>
+        public static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 
         /// <summary>Calls a private event handler of a screen, as a user's action would.</summary>
         public static void Raise(Control screen, string handler, EventArgs args = null)
