@@ -93,7 +93,10 @@ namespace Sydera.MoCoPluginV2.Tests
         /// <summary>Calls a private event handler of a screen, as a user's action would.</summary>
         public static void Raise(Control screen, string handler, EventArgs args = null)
         {
-            screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, args ?? EventArgs.Empty });
+            Type type = screen.GetType();
+            while (type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+                type = type.BaseType;
+            type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, args ?? EventArgs.Empty });
             Application.DoEvents();
         }
 

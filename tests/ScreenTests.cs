@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -48,6 +49,25 @@ namespace Sydera.MoCoPluginV2.Tests
                 Host.Raise(host.Screen, "btnApply_Click");
 
                 Assert.Equal("Office", host.Stored(AcActor, "SCPTlocation"));
+            }
+        }
+
+        [Theory]
+        [InlineData("MoCoDC/SnBlndAct[0]", typeof(MoCoActorDc), "ActDc_UCPTrunTimeDn", "60,0", "30,5", "UCPTrunTimeDn", "30.5")]
+        [InlineData("MoCoDCE/SnBlndAct[0]", typeof(MoCoActorDcDce), "Act_UCPTimpMove", "4800", "5000", "UCPTimpMove", "5000")]
+        [InlineData("MoCoAC/SnBlndKeys[0]", typeof(MoCoKeys), "Key_UCPTkeyMode", "KEY_MODE_NORMAL", "KEY_MODE_STEP", "UCPTkeyMode", "KEY_MODE_STEP")]
+        public void DcDceAndKeysScreensShowTheNetworkValuesAndApplyWritesAnEditedOne(string target, Type screen, string field, string shown, string edited, string point, string stored)
+        {
+            using (var host = new Host())
+            {
+                host.Configure(target);
+                Assert.IsType(screen, host.Screen);
+                Assert.Equal(shown, host.Find<TextBox>(field).Text);
+
+                host.Find<TextBox>(field).Text = edited;
+                Host.Raise(host.Screen, "btnApply_Click");
+
+                Assert.Equal(stored, host.Stored(target, point));
             }
         }
 
