@@ -26,8 +26,7 @@ namespace LCADRF32Lib
         internal ResourceFile(string path)
         {
             EnumSets = File.ReadAllLines(path).Select(l => l.Split('|')).Where(p => p[0] == "enum")
-                .ToDictionary(p => int.Parse(p[1]), p => p[2].Split(' ').Select(m => m.Split('='))
-                    .Select(m => new KeyValuePair<string, int>(m[0], int.Parse(m[1]))).ToArray());
+                .ToDictionary(p => int.Parse(p[1]), p => Echelon.LNS.Interop.LcaSystem.EnumMembers(p[2]));
         }
 
         internal static ResourceFile Get(int id) => Handles.Files.TryGetValue(id, out var file) ? file : throw new ArgumentException("Resource file " + id + " is not open");

@@ -199,8 +199,8 @@ namespace Echelon.LNS.Interop
         public int FieldCount => _field == 0 ? _type.FieldCount : 0;
         public string FieldName => _field == 0 ? _point.Name : _point.Type.FieldName(_field);
         public string TypeName => _type.Name;
-        public double MinValue => _type.Kind == "number" || _type.Kind == "enum" ? _type.MinValue : 0;
-        public double MaxValue => _type.Kind == "number" || _type.Kind == "enum" ? _type.MaxValue : 0;
+        public double MinValue => _type.MinValue;
+        public double MaxValue => _type.MaxValue;
 
         public object FormattedValue
         {
@@ -590,8 +590,7 @@ namespace Echelon.LNS.Interop
                         break;
                     case "enum":
                         _definitions.Add(line);
-                        EnumSets[int.Parse(p[1])] = p[2].Split(' ').Select(m => m.Split('='))
-                            .Select(m => new KeyValuePair<string, int>(m[0], int.Parse(m[1]))).ToList();
+                        EnumSets[int.Parse(p[1])] = EnumMembers(p[2]).ToList();
                         break;
                     case "type":
                         _definitions.Add(line);
@@ -632,6 +631,10 @@ namespace Echelon.LNS.Interop
                 }
             }
         }
+
+        /// <summary>Reads the members of an enumeration set: "NAME=VALUE NAME=VALUE ...".</summary>
+        internal static KeyValuePair<string, int>[] EnumMembers(string text) => text.Split(' ').Select(m => m.Split('='))
+            .Select(m => new KeyValuePair<string, int>(m[0], int.Parse(m[1]))).ToArray();
 
         private static void AddApp(LcaComponentApps apps, string[] p)
         {
