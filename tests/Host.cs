@@ -108,7 +108,7 @@ namespace Sydera.MoCoPluginV2.Tests
         }
     }
 
-    /// <summary>Answers the modal dialogs that a test opens, from a timer of the test's own thread.</summary>
+    /// <summary>Answers the modal dialogs that a test opens, once they are shown, from a timer of the test's own thread.</summary>
     internal sealed class Dialogs : IDisposable
     {
         private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -122,12 +122,15 @@ namespace Sydera.MoCoPluginV2.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form.Visible && form.Modal && _answer(form))
+                    if (form.Visible && form.Modal && Shown(form) && _answer(form))
                         return;
                 }
             };
             _timer.Start();
         }
+
+        /// <summary>Whether a form has raised its Shown event, so that it has loaded (Mono keeps that in shown_raised).</summary>
+        private static bool Shown(Form form) => (bool)typeof(Form).GetField("shown_raised", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>The text of a message box on Mono (its form draws the text itself).</summary>
         public static string MessageText(Form box)

@@ -196,6 +196,7 @@ namespace Sydera.MoCoPluginV2.Tests
                     ((Button)f.Controls.Find("btnApply", true)[0]).PerformClick();
                     applied = host.Stored(AcActor, "nviSblndOvr_1");
                     var tree = (TreeView)f.Controls.Find("trvFieldList", true)[0];
+                    tree.SelectedNode = tree.Nodes[0].Nodes[1];
                     TreeNode value = tree.Nodes[0].Nodes[1].Nodes[0];
                     tree.SelectedNode = value;
                     Host.Raise(f, "trvFieldList_AfterLabelEdit", new NodeLabelEditEventArgs(value, ""));

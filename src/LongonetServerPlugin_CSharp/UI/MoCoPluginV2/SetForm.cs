@@ -289,7 +289,7 @@ namespace Sydera.MoCoPluginV2
                 }
                 e.Node.BeginEdit();
             }
-            else
+            else if (e.Node.IsEditing)
             {
                 e.Node.EndEdit(true);
             }
