@@ -156,7 +156,6 @@ namespace Echelon.LNS.Interop
         ILcaNvMonitorPoints NvMonitorPoints { get; }
         event LcaNvMonitorPointUpdateEventHandler OnNvMonitorPointUpdateEvent;
         void Open();
-        void Close();
     }
 
     public interface ILcaNvMonitorPoints

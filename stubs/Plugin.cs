@@ -49,17 +49,13 @@ namespace Echelon.LNS.Plugin
             ComponentAppScope scope, string productVersion, Feature features, Feature requiredFeatures, Feature optionalFeatures)
         {
             Name = name;
-            Description = description;
             Version = version;
             Manufacturer = manufacturer;
-            Title = title;
         }
 
         public string Name { get; }
-        public string Description { get; }
         public string Version { get; }
         public string Manufacturer { get; }
-        public string Title { get; }
     }
 
     /// <summary>A command the plug-in offers: menu name, help text, id, the class of object and the scope it is registered for.</summary>
@@ -70,7 +66,6 @@ namespace Echelon.LNS.Plugin
             Name = name;
             Description = description;
             CommandId = commandId;
-            ClassId = classId;
             Scope = scope;
         }
 
@@ -82,7 +77,6 @@ namespace Echelon.LNS.Plugin
         public string Name { get; }
         public string Description { get; }
         public EnumCommandIds CommandId { get; }
-        public EnumClassIds ClassId { get; }
         public ComponentAppScope Scope { get; }
     }
 
@@ -118,10 +112,11 @@ namespace Echelon.LNS.Plugin
 
         public object DecodeObjectName(EnumClassIds classId, string name) => Network;
 
-        /// <summary>Registers a command with the network as a command of the system.</summary>
+        /// <summary>Registers a command with the network as a command of the system, in place of one of that name.</summary>
         protected virtual LcaComponentApps PreRegisterPluginCommand(PluginCommand command)
         {
             var apps = ((LcaSystem)Network.System).ComponentApps;
+            apps.Apps.RemoveAll(a => a.Name == command.Name);
             var app = (ILcaComponentApp)apps.Add(command.Name, GetType().GetCustomAttribute<ProgIdAttribute>()?.Value, 0);
             app.CommandId = (int)command.CommandId;
             app.Description = command.Description;
@@ -162,7 +157,7 @@ namespace Echelon.LNS.Plugin
                 ComponentClassId = lcaObject is ILcaAppDevice ? EnumClassIds.CLASS_DEVICE : EnumClassIds.LonMarkObject,
                 LcaObject = lcaObject
             });
-            PluginForm.Activate();
+            PluginForm.ActivatePlugin();
         }
     }
 
@@ -170,11 +165,9 @@ namespace Echelon.LNS.Plugin
     {
         public PluginObjectBase Plugin { get; internal set; }
 
-        protected virtual void ActivatePlugin()
+        protected internal virtual void ActivatePlugin()
         {
         }
-
-        internal void Activate() => ActivatePlugin();
     }
 
     public abstract class PluginServerBase

@@ -102,16 +102,27 @@ namespace Sydera.MoCoPluginV2.Tests
             }
         }
 
+        /// <summary>Asserts that the title and the Info box of a screen lie inside it.</summary>
+        private static void AssertWholeLayout(Control screen)
+        {
+            foreach (string name in new[] { "labNode", "txbInfoNode" })
+                Assert.True(screen.ClientRectangle.Contains(screen.Controls[name].Bounds), name);
+        }
+
         [Fact]
         public void AdapterAndVirtualBlockShowTheirScreens()
         {
             using (var host = new Host())
             {
-                Assert.IsType<MoCoAdapter>(host.Configure("MoCoAC/SyderaAdapter").Controls.Find("pnlMainForm", true)[0].Controls[0]);
+                host.Configure("MoCoAC/SyderaAdapter");
+                Assert.IsType<MoCoAdapter>(host.Screen);
+                AssertWholeLayout(host.Screen);
             }
             using (var host = new Host())
             {
-                Assert.IsType<MoCoVirtFuncBlock>(host.Configure("MoCoDCE/Virtual Functional Block").Controls.Find("pnlMainForm", true)[0].Controls[0]);
+                host.Configure("MoCoDCE/Virtual Functional Block");
+                Assert.IsType<MoCoVirtFuncBlock>(host.Screen);
+                AssertWholeLayout(host.Screen);
             }
         }
 
@@ -120,7 +131,9 @@ namespace Sydera.MoCoPluginV2.Tests
         {
             using (var host = new Host())
             {
-                Assert.IsType<MoCoDevice>(host.Configure("MoCoDC").Controls.Find("pnlMainForm", true)[0].Controls[0]);
+                host.Configure("MoCoDC");
+                Assert.IsType<MoCoDevice>(host.Screen);
+                AssertWholeLayout(host.Screen);
             }
             var messages = new List<string>();
             using (var host = new Host())

@@ -27,6 +27,8 @@ namespace Sydera.MoCoPluginV2.Tests
                 Host.Raise(host.Screen, "btnApply_Click");
 
                 Assert.Equal("1 0 N 50 7 E 11 34 520", host.Stored("MoCoAC/NodeObject", "UCPTearthPosTm"));
+                Assert.Equal(new[] { "?", "?", "?" }, MoCoNode.ArrangeEarthPos("1 0 N 48"));
+                Assert.Equal("", MoCoNode.CombineEarthPos("48 N", "11 34 E", "520"));
             }
             using (var host = new Host())
             {
@@ -117,6 +119,11 @@ namespace Sydera.MoCoPluginV2.Tests
                 MoCoProg.Default.Reload();
                 Assert.Equal(TempUnit.Far, MoCoProg.Default.tempUnit);
                 Assert.Equal(WindUnit.KmH, MoCoProg.Default.speedUnit);
+                // what the screens above do not convert: °F to °C, mph, inches, a text that is no number
+                Assert.Equal("-40", Conversion.TempConv("-40", TempUnit.Far, TempUnit.Cel));
+                Assert.Equal("22,37", Conversion.SpeedConv("36", WindUnit.KmH, WindUnit.Mph));
+                Assert.Equal("2", Conversion.LengthConv("50,8", LengthUnit.Inch));
+                Assert.Equal("?", Conversion.SpeedConv("?", WindUnit.Ms, WindUnit.Mph));
             }
         }
 

@@ -5,7 +5,6 @@ namespace Sydera.MoCoPluginV2
     {
         public MoCoDevice()
         {
-            Name = "MoCoDevice";
             Controls["labNode"].Text = "MoCo Device";
         }
     }
@@ -15,7 +14,6 @@ namespace Sydera.MoCoPluginV2
     {
         public MoCoAdapter()
         {
-            Name = "MoCoAdapter";
             Controls["labNode"].Text = "Sydera Adapter";
         }
     }

@@ -22,6 +22,9 @@ namespace Sydera.MoCoPluginV2
 
         private UpdateWaitForm _waitForm;
 
+        /// <summary>Every screen is 1020 x 680, as the screens' layouts are</summary>
+        public MoCoInterface() => Size = new Size(1020, 680);
+
         /// <summary>Gets or sets the LonMark object of the screen</summary>
         public ILcaLonMarkObject LonObject { get; set; }
 
@@ -57,8 +60,6 @@ namespace Sydera.MoCoPluginV2
         /// <summary>Advances the progress window by one step</summary>
         public void IncWait()
         {
-            if (_waitForm == null)
-                return;
             ProgressBar bar = _waitForm.PbrWaitDisplay;
             if (bar.Value < bar.Maximum)
                 bar.Value++;

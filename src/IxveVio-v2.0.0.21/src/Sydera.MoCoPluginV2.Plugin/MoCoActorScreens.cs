@@ -341,8 +341,7 @@ namespace Sydera.MoCoPluginV2
         {
             VAR_NAME name = (VAR_NAME)((ILcaNvMonitorPoint)nvMonitorPoint).Tag;
             string text = ((ILcaDataPoint)dataPoint).FormattedValue.ToString();
-            if (_fields.TryGetValue(name, out Control field))
-                hClass.SetDisplayVal(field, text);
+            hClass.SetDisplayVal(_fields[name], text);
         }
 
         private void btnMonitor_Click(object sender, EventArgs e)
