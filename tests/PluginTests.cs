@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
+using Echelon.LNS.Plugin;
 using Xunit;
 
 namespace Sydera.MoCoPluginV2.Tests
@@ -155,6 +156,33 @@ namespace Sydera.MoCoPluginV2.Tests
                 host.Configure("Lamp/LampActuator[0]");
                 Assert.Equal(new[] { "Not a MoCo device" }, messages);
                 Assert.True(host.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ServerShowsTheClosingMessageWhenItEnds()
+        {
+            ClosingMessage shown = null;
+            EventHandler seeMessage = (s, e) => shown = Application.OpenForms.OfType<ClosingMessage>().SingleOrDefault(f => f.Visible);
+            using (var host = new Host())
+            using (var timer = new Timer { Interval = 50 })
+            {
+                Environment.SetEnvironmentVariable(PluginServerBase.NetworkSetting, host.NetworkPath);
+                // In the window's message loop: look at the end after the server's own handler, and close the window.
+                timer.Tick += (s, e) =>
+                {
+                    timer.Stop();
+                    Application.ApplicationExit += seeMessage;
+                    Application.OpenForms.OfType<MoCoPluginForm>().Single(f => f.Visible).Close();
+                };
+                timer.Start();
+
+                MoCoPluginServer.Main(new[] { "run", "10001", "MoCoDC" });
+
+                Environment.SetEnvironmentVariable(PluginServerBase.NetworkSetting, null);
+                Application.ApplicationExit -= seeMessage;
+                Application.ApplicationExit -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), typeof(MoCoPluginServer), "OnApplicationExit");
+                Assert.NotNull(shown);
             }
         }
 
