@@ -91,6 +91,12 @@ namespace Sydera.MoCoPluginV2.Tests
                 Assert.True(host.Find<TextBox>("txbSunScreenLength").Enabled);
                 Assert.False(host.Find<TextBox>("txbSunPosition").Enabled);
                 Assert.Equal("1", host.Stored("MoCoAC/SnBlndCtrl[0]", "nviSunLux_1/UCPTsunTrackUpdate"));
+
+                var glare = host.Find<TextBox>("txbGlarePosition");
+                glare.Text = "SET_DOWN 50,0 0,00";
+                Host.Raise(host.Screen, "txbGlarePosition_Leave");
+                ((MoCoControl)host.Screen).CheckChanged();
+                Assert.Equal(Color.Yellow, glare.BackColor);
             }
             using (var host = new Host())
             {
@@ -164,6 +170,22 @@ namespace Sydera.MoCoPluginV2.Tests
             {
                 host.Configure("MoCoOffline/SnBlndAct[0]");
                 Assert.IsType<MoCoActorDc>(host.Screen);
+            }
+            // the controller's priorities of a device that does not answer stay empty, and the screen still opens
+            var messages = new List<string>();
+            using (var host = new Host())
+            using (Dialogs.MessageBoxes(messages))
+            using (new Dialogs(f =>
+            {
+                if (!(f is MoCoChooseActor))
+                    return false;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            }))
+            {
+                host.Configure("MoCoOffline/SnBlndCtrl[0]");
+                Assert.IsType<MoCoControl>(host.Screen);
+                Assert.Null(host.Find<ComboBox>("cobPriority1").SelectedItem);
             }
         }
 

@@ -30,7 +30,7 @@ namespace Sydera.MoCoPluginV2
             ChangeBackColor(txbWindDirOffDelay, VAR_NAME.Cnt_nviWindDir_SCPTclOffDelay);
             ChangeBackColor(txbDawnPosition, VAR_NAME.Cnt_nviDawn_UCPTdawnPos11);
             ChangeBackColor(txbDuskPosition, VAR_NAME.Cnt_nviDusk_UCPTduskPos12);
-            ChangeBackColor(txbGlarePosition, VAR_NAME.Cnt_SCPTlocation);
+            ChangeBackColor(txbGlarePosition, VAR_NAME.Cnt_nviGlare_UCPTglarePos13);
             ChangeBackColor(txbIllumLuxSetpoint, VAR_NAME.Cnt_nviIllumLev_SCPTluxSetpoint);
             ChangeBackColor(txbIllumStepVal, VAR_NAME.Cnt_nviIllumLev_SCPTstepValue);
             ChangeBackColor(txtGlobSunOnThreshold, VAR_NAME.Cnt_nviSunGlobRad_UCPTsunOnThreshold);

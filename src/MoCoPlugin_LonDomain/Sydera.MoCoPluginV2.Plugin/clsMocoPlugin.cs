@@ -859,7 +859,7 @@ namespace Sydera.MoCoPluginV2
                             tex = ((TextBox)cont).Text;
                         else
                             if (cont is ComboBox)
-                                tex = ((ComboBox)cont).SelectedItem.ToString();
+                                tex = Convert.ToString(((ComboBox)cont).SelectedItem);
             }
             Application.DoEvents();
             return tex;
@@ -1207,7 +1207,7 @@ namespace Sydera.MoCoPluginV2
                                     }
                                     else if (nodeType == 7)
                                     {
-                                        result[i3] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, ppTree);
+                                        result[i3] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, pCPTNew);
                                     }
                                 }
 
