@@ -158,15 +158,16 @@ namespace Sydera.MoCoPluginV2.Tests
         [Fact]
         public void ActorTypeIsAskedWhenTheDeviceCannotBeRead()
         {
-            using (var host = new Host())
-            using (new Dialogs(f =>
+            Func<Form, bool> chooseDc = f =>
             {
                 if (!(f is MoCoChooseActor))
                     return false;
                 f.Controls.OfType<ComboBox>().Single().SelectedItem = "MOCO_DC";
                 f.DialogResult = DialogResult.OK;
                 return true;
-            }))
+            };
+            using (var host = new Host())
+            using (new Dialogs(chooseDc))
             {
                 host.Configure("MoCoOffline/SnBlndAct[0]");
                 Assert.IsType<MoCoActorDc>(host.Screen);
@@ -175,13 +176,7 @@ namespace Sydera.MoCoPluginV2.Tests
             var messages = new List<string>();
             using (var host = new Host())
             using (Dialogs.MessageBoxes(messages))
-            using (new Dialogs(f =>
-            {
-                if (!(f is MoCoChooseActor))
-                    return false;
-                f.DialogResult = DialogResult.OK;
-                return true;
-            }))
+            using (new Dialogs(chooseDc))
             {
                 host.Configure("MoCoOffline/SnBlndCtrl[0]");
                 Assert.IsType<MoCoControl>(host.Screen);
