@@ -293,11 +293,11 @@ private void btnMonitor_Click(object sender, EventArgs e)
 if (!this.btnMonitor.SetSwitch)
 {
 base.Monitor(true, new MoCoInterface.DelAddMonitorPoints(this.AddMonitor), "ActorMonitor");
-MoCoInterface.MonitorOn[1] = true;
+MoCoInterface.MonitorOn[(int)MONITOR_SEQ.ActAC] = true;
 return;
 }
 base.Monitor(false, new MoCoInterface.DelAddMonitorPoints(this.AddMonitor), "ActorMonitor");
-MoCoInterface.MonitorOn[1] = false;
+MoCoInterface.MonitorOn[(int)MONITOR_SEQ.ActAC] = false;
 }
 private void txbLocationLabelAC_Enter(object sender, EventArgs e)
 {

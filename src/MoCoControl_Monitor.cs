@@ -196,13 +196,13 @@ namespace Sydera.MoCoPluginV2
             {
                 btnMonitor2.SetSwitch = btnMonitor.SetSwitch;
                 this.Monitor(true, new DelAddMonitorPoints(this.addMonitor), "ControlMonitor");
-                MoCoInterface.MonitorOn[4] = true;
+                MoCoInterface.MonitorOn[(int)MONITOR_SEQ.Controler] = true;
             }
             else
             {
                 btnMonitor2.SetSwitch = btnMonitor.SetSwitch;
                 this.Monitor(false, new DelAddMonitorPoints(this.addMonitor), "ControlMonitor");
-                MoCoInterface.MonitorOn[4] = false;
+                MoCoInterface.MonitorOn[(int)MONITOR_SEQ.Controler] = false;
             }
 
         }
@@ -213,13 +213,13 @@ namespace Sydera.MoCoPluginV2
             {
                 btnMonitor.SetSwitch = btnMonitor2.SetSwitch;
                 this.Monitor(true, new DelAddMonitorPoints(this.addMonitor), "ControlMonitor");
-                MoCoInterface.MonitorOn[4] = true;
+                MoCoInterface.MonitorOn[(int)MONITOR_SEQ.Controler] = true;
             }
             else
             {
                 btnMonitor.SetSwitch = btnMonitor2.SetSwitch;
                 this.Monitor(false, new DelAddMonitorPoints(this.addMonitor), "ControlMonitor");
-                MoCoInterface.MonitorOn[4] = false;
+                MoCoInterface.MonitorOn[(int)MONITOR_SEQ.Controler] = false;
             }
 
         }

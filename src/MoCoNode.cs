@@ -298,12 +298,12 @@ namespace Sydera.MoCoPluginV2
             if (btnMonitor.SetSwitch == false)
             {                
                 Monitor(true, new DelAddMonitorPoints(AddMonitor), "NodeMonitor");
-                MonitorOn[0] = true; 
+                MonitorOn[(int)MONITOR_SEQ.Node] = true; 
             }
             else
             {                
                 Monitor(false, new DelAddMonitorPoints(AddMonitor), "NodeMonitor");
-                MonitorOn[0] = false;
+                MonitorOn[(int)MONITOR_SEQ.Node] = false;
             }
         }
         #endregion

@@ -1161,7 +1161,7 @@ namespace Sydera.MoCoPluginV2
                             for (int i2 = 0; i2 < memberCount; i2++)
                             {
                                 cls3.ReadTypeTreeNode(ppTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
-                                if (7 == nodeType)
+                                if (nodeType == (int)eNVTType.NVT_TYPE_ENUM)
                                     result[i2] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, ppTree);
                             }
 
@@ -1192,20 +1192,20 @@ namespace Sydera.MoCoPluginV2
                                 for (int i3 = 0; i3 < nodeCount; i3++)
                                 {
                                     cls3.ReadTypeTreeNode(pCPTNew, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
-                                    if (nodeType == 9)
+                                    if (nodeType == (int)eNVTType.NVT_TYPE_STRUCT)
                                     {
                                         cls3.GetStructUnionDetails(pCPTNew, ref memberCount);
                                         result = new string[memberCount][];
                                         for (int i4 = 0; i4 < memberCount; i4++)
                                         {
                                             cls3.ReadTypeTreeNode(pCPTNew, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
-                                            if (7 == nodeType)
+                                            if (nodeType == (int)eNVTType.NVT_TYPE_ENUM)
                                                 result[i4] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, pCPTNew);
                                         }
 
                                         i3 = nodeCount;
                                     }
-                                    else if (nodeType == 7)
+                                    else if (nodeType == (int)eNVTType.NVT_TYPE_ENUM)
                                     {
                                         result[i3] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, pCPTNew);
                                     }

@@ -278,12 +278,12 @@ namespace Sydera.MoCoPluginV2.Tests
                 monitor.PerformClick();
                 host.Write(AcActor, "nviSblndOvr_1", "SET_UP 10,0 0,00");
                 Assert.Equal("SET_UP 10,0 0,00", field.Text);
-                Assert.True(MoCoInterface.MonitorOn[1]);
+                Assert.True(MoCoInterface.MonitorOn[(int)MONITOR_SEQ.ActAC]);
 
                 monitor.PerformClick();
                 host.Write(AcActor, "nviSblndOvr_1", "SET_DOWN 20,0 0,00");
                 Assert.Equal("SET_UP 10,0 0,00", field.Text);
-                Assert.False(MoCoInterface.MonitorOn[1]);
+                Assert.False(MoCoInterface.MonitorOn[(int)MONITOR_SEQ.ActAC]);
             }
         }
     }
