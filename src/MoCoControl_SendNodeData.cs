@@ -359,11 +359,11 @@ namespace Sydera.MoCoPluginV2 {
             ButEnable(false);
             SendNodeData();
             ButEnable(true);
-            ((MoCoPluginForm)((Panel)Parent).Parent).Close();
+            ((MoCoPluginForm)Parent.Parent).Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e) {
-            ((MoCoPluginForm)((Panel)Parent).Parent).Close();
+            ((MoCoPluginForm)Parent.Parent).Close();
         }
         #endregion
 

@@ -215,12 +215,12 @@ namespace Sydera.MoCoPluginV2
             ButEnable(false);            
             SendNodeData();
             ButEnable(true);
-            ((MoCoPluginForm)((Panel)this.Parent).Parent).Close();
+            ((MoCoPluginForm)this.Parent.Parent).Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {            
-            ((MoCoPluginForm)((Panel)this.Parent).Parent).Close();
+            ((MoCoPluginForm)this.Parent.Parent).Close();
         }
         #endregion
      
@@ -274,11 +274,8 @@ namespace Sydera.MoCoPluginV2
             , object srcAddr
             )
         {
-            ILcaNvMonitorPoint nvmp = (ILcaNvMonitorPoint)nvMonitorPoint;
-            ILcaDataPoint dp = (ILcaDataPoint)dataPoint;
-
-            VAR_NAME vName = (VAR_NAME)nvmp.Tag;
-            string strFV = dp.FormattedValue.ToString();           
+            VAR_NAME vName = (VAR_NAME)((ILcaNvMonitorPoint)nvMonitorPoint).Tag;
+            string strFV = ((ILcaDataPoint)dataPoint).FormattedValue.ToString();           
             switch (vName)
             {
                 case VAR_NAME.Nod_nviInitExtBus:                    

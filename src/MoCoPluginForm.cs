@@ -440,8 +440,7 @@ namespace Sydera.MoCoPluginV2
 
 		private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			var aboutForm = new MoCoAboutForm();
-			aboutForm.ShowDialog();
+			new MoCoAboutForm().ShowDialog();
 		}
 
 		private void helpToolStripMenuItem1_Click(object sender, EventArgs e)

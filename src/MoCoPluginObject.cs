@@ -151,9 +151,7 @@ namespace Sydera.MoCoPluginV2
             int maximum = 0;
             if (dlg.DialogResult == DialogResult.OK)
             {
-               XifDevice retXifDevice = dlg.RetXifDevice;
-
-               switch (retXifDevice)
+               switch (dlg.RetXifDevice)
                {
                   case XifDevice.MoCoAc:
                      start = 0;
@@ -179,7 +177,7 @@ namespace Sydera.MoCoPluginV2
                      maximum = 3;
                      break;
                }
-               new Thread((ThreadStart)DisplayWait).Start();
+               new Thread(DisplayWait).Start();
                Thread.Sleep(200);
                for (int i = start; i < end; i++)
                {
@@ -210,13 +208,13 @@ namespace Sydera.MoCoPluginV2
             }
             return null;
          }
-         if ((command.Scope == ComponentAppScope.DeviceTemplate) && ((int)command.CommandId == (int)CommandIdDescribe))
+         if ((command.Scope == ComponentAppScope.DeviceTemplate) && (command.CommandId == CommandIdDescribe))
          {
 
 
             try
             {
-               var templateLib = (ILcaDeviceTemplates) ((ILcaTemplateLibrary) ((ILcaSystem) ((LcaClass) DecodeObjectName(EnumClassIds.SystemRoot, "")).System).TemplateLibrary).DeviceTemplates;
+               var templateLib = (ILcaDeviceTemplates) ((ILcaTemplateLibrary) ((LcaClass) DecodeObjectName(EnumClassIds.SystemRoot, "")).System.TemplateLibrary).DeviceTemplates;
                for (int i = 0; i < templateLib.Count; i++)
                {
                   var deviceTemplate = ((ILcaDeviceTemplate) templateLib[i + 1]);
@@ -258,8 +256,8 @@ namespace Sydera.MoCoPluginV2
       {
          if ((command.Scope == ComponentAppScope.System) && (command.CommandId == EnumCommandIds.UnregXif))
          {
-            var templateLib = (ILcaDeviceTemplates)((ILcaTemplateLibrary)((ILcaSystem)((LcaClass)DecodeObjectName(EnumClassIds.SystemRoot, "")).System).TemplateLibrary).DeviceTemplates;
-            new Thread((ThreadStart)DisplayWait).Start();
+            var templateLib = (ILcaDeviceTemplates)((ILcaTemplateLibrary)((LcaClass)DecodeObjectName(EnumClassIds.SystemRoot, "")).System.TemplateLibrary).DeviceTemplates;
+            new Thread(DisplayWait).Start();
             Thread.Sleep(200);
             for (int i = 0; i < _xifIds.Length; i++)
             {

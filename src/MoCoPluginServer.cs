@@ -49,8 +49,7 @@ namespace Sydera.MoCoPluginV2
       private static void OnApplicationExit(object sender, EventArgs e)
       {
 
-          var form = new ClosingMessage();
-          form.Show();
+          new ClosingMessage().Show();
       }
    }
 }

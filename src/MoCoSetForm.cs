@@ -211,8 +211,7 @@ namespace Sydera.MoCoPluginV2
                         var regex = new System.Text.RegularExpressions.Regex("[^a-zA-Z_]");
                         if (regex.IsMatch(dp2.FormattedValue.ToString()) == false)
                         {
-                            var strArr = hClass.GetEnums(dp2);
-                            arr.Add(strArr);
+                            arr.Add(hClass.GetEnums(dp2));
                         }
                         else
                         {
@@ -228,8 +227,7 @@ namespace Sydera.MoCoPluginV2
                     var regex = new System.Text.RegularExpressions.Regex("[^a-zA-Z_]");
                     if(regex.IsMatch(dp1.FormattedValue.ToString()) ==false)
                     {
-                        var strA = hClass.GetEnums(dp1);
-                        arr.Add(strA);
+                        arr.Add(hClass.GetEnums(dp1));
                     }
                     else
                     {
@@ -239,8 +237,7 @@ namespace Sydera.MoCoPluginV2
             }
             if (dp.FieldCount == 0)
             {
-                var strA = hClass.GetEnums(dp);
-                arr.Add(strA);
+                arr.Add(hClass.GetEnums(dp));
             }
             _textArr = arr.ToArray();
             if (_textArr != null && _textArr.Length == 1 && _textArr[0] != null)

@@ -290,8 +290,7 @@ namespace Sydera.MoCoPluginV2
                 ILcaConfigProperty cp = (ILcaConfigProperty)(cps[("UCPTmodeDCFlg")]);
                 ILcaDataPoint dp = cp.GetDataPoint(0, 0);
                 dp.Read();
-                object o = dp.FormattedValue;
-                return !(o.ToString() == "BOOL_TRUE");
+                return !(dp.FormattedValue.ToString() == "BOOL_TRUE");
             }
             catch (System.Exception )
             {
@@ -416,7 +415,7 @@ namespace Sydera.MoCoPluginV2
             ILcaNetworkVariable nv = (ILcaNetworkVariable)(nvs.ItemByProgrammaticName(s));
             ILcaConfigProperties cps  = (ILcaConfigProperties)(nv.ConfigProperties);
             ILcaConfigProperty cp = (ILcaConfigProperty)(cps[ VarLon[(int) name].VarNV_CP]);
-            return (ILcaDataPoint)(cp.GetDataPoint(0,0));
+            return cp.GetDataPoint(0,0);
         }
 
         public static string GetNetConfVar(VAR_NAME name)
@@ -578,7 +577,7 @@ namespace Sydera.MoCoPluginV2
         {
             ILcaConfigProperties cps = (ILcaConfigProperties)(LonObject.ConfigProperties);
             ILcaConfigProperty cp = (ILcaConfigProperty)(cps[VarLon[(int)name].VarName]);
-            return (ILcaDataPoint)(cp.GetDataPoint(0, 0));
+            return cp.GetDataPoint(0, 0);
         }
 
         public static string GetConfigVar(VAR_NAME name)
@@ -1125,8 +1124,7 @@ namespace Sydera.MoCoPluginV2
             for (int i = 0; i < nodeCount; i++)
             {
                 cls3.ReadTypeTreeNode(ppTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
-                eNVTType Type = (eNVTType)nodeType;
-                switch (Type)
+                switch ((eNVTType)nodeType)
                 {
                     case eNVTType.NVT_TYPE_UNKNOWN:
                     case eNVTType.NVT_TYPE_SIGNED_CHAR:
@@ -1275,8 +1273,7 @@ namespace Sydera.MoCoPluginV2
                 ip = cp.GetDataPoint(0, 0);
                 ILcaDataPoint ip2 = (ILcaDataPoint)ip.GetField(4);
                 ip2.Read();
-                object o = ip2.FormattedValue;
-                return o.ToString();
+                return ip2.FormattedValue.ToString();
             }
             catch (System.Exception )
             {
@@ -1291,10 +1288,9 @@ namespace Sydera.MoCoPluginV2
                 ILcaConfigProperties cps = (ILcaConfigProperties)(((ILcaLonMarkObject)(((ILcaLonMarkObjects)(LonObject.Parent)).ItemByProgrammaticName("NodeObject"))).ConfigProperties);
                 ILcaConfigProperty cp = (ILcaConfigProperty)(cps[("SCPTdevMajVer")]);
 
-                ILcaDataPoint dp = (ILcaDataPoint)cp.GetDataPoint(0, 0);
+                ILcaDataPoint dp = cp.GetDataPoint(0, 0);
                 dp.Read();
-                object o = dp.FormattedValue;
-                return int.Parse(o.ToString());
+                return int.Parse(dp.FormattedValue.ToString());
             }
             catch (System.Exception )
             {
