@@ -11,12 +11,12 @@ namespace Sydera.MoCoPluginV2
 {
     public class MoCoSetForm : Form
     {
-        private static string[][] _textArr;
+        private static string[][] _fieldEnums;
         private string _oldValue;
         private string _retVal;
-        private int countMainTree;
+        private int fieldNodeIndex;
 
-        public string format { get; set; }
+        public string FieldSeparator { get; set; }
 
         #region Component Designer generated code
 
@@ -239,12 +239,12 @@ namespace Sydera.MoCoPluginV2
             {
                 arr.Add(hClass.GetEnums(dp));
             }
-            _textArr = arr.ToArray();
-            if (_textArr != null && _textArr.Length == 1 && _textArr[0] != null)
+            _fieldEnums = arr.ToArray();
+            if (_fieldEnums != null && _fieldEnums.Length == 1 && _fieldEnums[0] != null)
             {
                 this.cmbEnumValue.Visible = true;
                 this.cmbEnumValue.Items.Clear();
-                this.cmbEnumValue.Items.AddRange(_textArr[0]);
+                this.cmbEnumValue.Items.AddRange(_fieldEnums[0]);
                 this.cmbEnumValue.SelectedItem = this.txbObjectValue.Text;
             }
             trvFieldList.Nodes[0].Expand();
@@ -258,7 +258,7 @@ namespace Sydera.MoCoPluginV2
             if (this.trvFieldList.TopNode.Nodes.Count > 0)
             {
                 this.trvFieldList.SelectedNode.Text = this.cmbEnumValue.SelectedItem.ToString();
-                GetTreeString();
+                ApplyTreeValues();
             }
             else
             {
@@ -270,13 +270,13 @@ namespace Sydera.MoCoPluginV2
         {
             if (e.Node.Level == 2)
             {
-                if (_textArr.Length > e.Node.Parent.Index)
+                if (_fieldEnums.Length > e.Node.Parent.Index)
                 {
-                    if (_textArr[e.Node.Parent.Index] != null)
+                    if (_fieldEnums[e.Node.Parent.Index] != null)
                     {
                         this.cmbEnumValue.Visible = true;
                         this.cmbEnumValue.Items.Clear();
-                        this.cmbEnumValue.Items.AddRange(_textArr[e.Node.Parent.Index]);
+                        this.cmbEnumValue.Items.AddRange(_fieldEnums[e.Node.Parent.Index]);
                         this.cmbEnumValue.SelectedItem = e.Node.Text;
                     }
                     else
@@ -299,7 +299,7 @@ namespace Sydera.MoCoPluginV2
                 if (e.Label.Length > 0)
                 {
                     this.trvFieldList.SelectedNode.Text = e.Label;
-                    GetTreeString();
+                    ApplyTreeValues();
                 }
                 else
                 {
@@ -376,21 +376,21 @@ namespace Sydera.MoCoPluginV2
             MessageBox.Show("Not yet implemented!");
         }
 
-        private void GetTreeString()
+        private void ApplyTreeValues()
         {
             try
             {
                 TreeNode baseNode = this.trvFieldList.Nodes[0];
-                String str1 = "";
+                String value = "";
                 for (Int32 i = 0; i < baseNode.Nodes.Count; i++)
                 {
                     TreeNode node = baseNode.Nodes[i].Nodes[0];
-                    str1 += node.Text;
-                    if (i < baseNode.Nodes.Count - 1) str1 += this.format;
+                    value += node.Text;
+                    if (i < baseNode.Nodes.Count - 1) value += this.FieldSeparator;
                 }
-                str1 = str1.TrimEnd(' ');
+                value = value.TrimEnd(' ');
                 ILcaDataPoint dp = hClass.GetDatapoint(ValName);
-                dp.FormattedValue = str1;
+                dp.FormattedValue = value;
                 this.txbObjectValue.Text = dp.FormattedValue.ToString();
             }
             catch (Exception ex)
@@ -408,7 +408,7 @@ namespace Sydera.MoCoPluginV2
                 ILcaDataPoint dp = hClass.GetDatapoint(ValName);
                 dp.FormattedValue = txbObjectValue.Text;
                 TreeNode baseNode = this.trvFieldList.Nodes[0];
-                countMainTree = 0;
+                fieldNodeIndex = 0;
                 for (Int32 i = 1; i <= dp.FieldCount; i++)
                 {
                     ILcaDataPoint dp1 = (ILcaDataPoint)dp.GetField(i);
@@ -417,15 +417,15 @@ namespace Sydera.MoCoPluginV2
                         for (Int32 j = 1; j <= dp1.FieldCount; j++)
                         {
                             ILcaDataPoint dp2 = (ILcaDataPoint)dp1.GetField(j);
-                            TreeNode node = baseNode.Nodes[countMainTree];
-                            countMainTree += 1;
+                            TreeNode node = baseNode.Nodes[fieldNodeIndex];
+                            fieldNodeIndex += 1;
                             node.Nodes[0].Text = dp2.FormattedValue.ToString();
                         }
                     }
                     else
                     {
-                        TreeNode node = baseNode.Nodes[countMainTree];
-                        countMainTree += 1;
+                        TreeNode node = baseNode.Nodes[fieldNodeIndex];
+                        fieldNodeIndex += 1;
                         node.Nodes[0].Text = dp1.FormattedValue.ToString();
                     }
                 }

@@ -1013,13 +1013,13 @@ namespace Sydera.MoCoPluginV2
             return VarLon[(int)name].valChanged;
         }
 
-        public static void ShowSetDlg(Control cont, VAR_NAME name, string format)
+        public static void ShowSetDlg(Control cont, VAR_NAME name, string separator)
         {
             MoCoSetForm setDlg = new MoCoSetForm();
             setDlg.LonObject = LonObject;
             setDlg.ValName = name;
             setDlg.ValType = VarLon[(int) name].type;
-            setDlg.format = format;
+            setDlg.FieldSeparator = separator;
             setDlg.ShowDialog();
             string newVal=GetValue(name);
             SetDisplayVal(cont,newVal);
@@ -1044,17 +1044,17 @@ namespace Sydera.MoCoPluginV2
             new LdrfTypeTreeClass().GetEnumDetails(ppTree, out int fileTableInd, out int enumIndex, out _, out _);
             int ID = OpenFileInfo(GetCatalogPath(lcaAppDev), progID, fileTableInd);
             new LdrfCatalogClass();
-            LdrfGeneralClass cls1 = new LdrfGeneralClass();
+            LdrfGeneralClass general = new LdrfGeneralClass();
             new LdrfTypesClass().SelectEnumSet(ID, enumIndex, out _, out _);
-            LdrfGeneral2 cls2 = new LdrfGeneral2Class();
-            ((ILdrfGeneral2)cls2).GetEnumMemberCount(ID, out int enumMemberCount);
+            LdrfGeneral2 general2 = new LdrfGeneral2Class();
+            ((ILdrfGeneral2)general2).GetEnumMemberCount(ID, out int enumMemberCount);
             string[] ret = new string[enumMemberCount];
             for (int i = 1; i < enumMemberCount + 1; i++)
             {
-                ((ILdrfGeneral2)cls2).GetEnumMemberByIndex(ID, i, out _, out string memberName, out _, out _);
+                ((ILdrfGeneral2)general2).GetEnumMemberByIndex(ID, i, out _, out string memberName, out _, out _);
                 ret[i - 1]= memberName;
             }
-            cls1.CloseFile(ID);
+            general.CloseFile(ID);
 
             return ret;
         }
@@ -1067,52 +1067,52 @@ namespace Sydera.MoCoPluginV2
         private static int OpenFileInfo(string path, string progID, int scope)
 
         {
-            LdrfCatalogClass cls1 = new LdrfCatalogClass();
-            cls1.OpenCatalog(path, 1, out int ID);
-            cls1.SearchCatalog(ID, progID, scope, 3, 1, out string phyPesFile, out _, out _);
-            cls1.CloseCatalog(ID);
-            new LdrfGeneralClass().OpenFile(phyPesFile, 3, 0, 0, out int refID);
+            LdrfCatalogClass catalog = new LdrfCatalogClass();
+            catalog.OpenCatalog(path, 1, out int ID);
+            catalog.SearchCatalog(ID, progID, scope, 3, 1, out string resFilePath, out _, out _);
+            catalog.CloseCatalog(ID);
+            new LdrfGeneralClass().OpenFile(resFilePath, 3, 0, 0, out int refID);
             return refID;
         }
 
         public static string[][] GetTypeEnum(ILcaLonMarkObject lcaObj, ILcaDataPoint datPoint)
         {
             ILcaAppDevice lcaAppDev = (ILcaAppDevice)((ILcaInterface)((ILcaLonMarkObjects)lcaObj.Parent).Parent).Parent;
-            LdrfGeneralClass cls1 = new LdrfGeneralClass();
+            LdrfGeneralClass general = new LdrfGeneralClass();
             ILcaFormatSpec lcaFormatSpec = (ILcaFormatSpec)datPoint.FormatSpec;
             string catalogPath = GetCatalogPath(lcaAppDev);
-            int scope = OpenFileInfo(catalogPath, lcaFormatSpec.ProgramId, lcaFormatSpec.Scope);
+            int fileId = OpenFileInfo(catalogPath, lcaFormatSpec.ProgramId, lcaFormatSpec.Scope);
             int FileTable = 0;
             int ppTree = 0;
             int fileTableInd = default;
             string name = default;
             string progID = default;
             string defProgID = default;
-            LdrfTypesClass cls2 = new LdrfTypesClass();
+            LdrfTypesClass types = new LdrfTypesClass();
             switch (lcaFormatSpec.FormatType)
             {
                 case 0:
                     {
-                        if (cls2.GetNVTByName(scope, lcaFormatSpec.FormatName, ref FileTable, ref ppTree) != 0)
-                            cls2.GetCPTByName(scope, lcaFormatSpec.FormatName, ref FileTable, ref ppTree, ref fileTableInd, ref name, ref progID, ref defProgID);
+                        if (types.GetNVTByName(fileId, lcaFormatSpec.FormatName, ref FileTable, ref ppTree) != 0)
+                            types.GetCPTByName(fileId, lcaFormatSpec.FormatName, ref FileTable, ref ppTree, ref fileTableInd, ref name, ref progID, ref defProgID);
                         break;
                     }
 
                 case 1:
                     {
-                        cls2.GetNVTByName(scope, lcaFormatSpec.FormatName, ref FileTable, ref ppTree);
+                        types.GetNVTByName(fileId, lcaFormatSpec.FormatName, ref FileTable, ref ppTree);
                         break;
                     }
 
                 case 2:
                     {
-                        cls2.GetCPTByName(scope, lcaFormatSpec.FormatName, ref FileTable, ref ppTree, ref fileTableInd, ref name, ref progID, ref defProgID);
+                        types.GetCPTByName(fileId, lcaFormatSpec.FormatName, ref FileTable, ref ppTree, ref fileTableInd, ref name, ref progID, ref defProgID);
                         break;
                     }
             }
-            LdrfTypeTreeClass cls3 = new LdrfTypeTreeClass();
+            LdrfTypeTreeClass typeTree = new LdrfTypeTreeClass();
             int nodeCount, treeSize;
-            cls3.ScanTypeTree(ppTree, out nodeCount, out treeSize);
+            typeTree.ScanTypeTree(ppTree, out nodeCount, out treeSize);
             string[][] result = new string[nodeCount][];
             int nodeType, nodeFileTable, nodeTree, nLen, nOffset, nByteOffset, nBitOffset, nLower, nUpper;
             string nodeProgID;
@@ -1123,7 +1123,7 @@ namespace Sydera.MoCoPluginV2
             int refIndex = 0;
             for (int i = 0; i < nodeCount; i++)
             {
-                cls3.ReadTypeTreeNode(ppTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
+                typeTree.ReadTypeTreeNode(ppTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
                 switch ((eNVTType)nodeType)
                 {
                     case eNVTType.NVT_TYPE_UNKNOWN:
@@ -1148,17 +1148,17 @@ namespace Sydera.MoCoPluginV2
 
                     case eNVTType.NVT_TYPE_ARRAY:
                         {
-                            cls3.GetArrayDetails(ppTree, 0, ref entryCount);
+                            typeTree.GetArrayDetails(ppTree, 0, ref entryCount);
                             break;
                         }
 
                     case eNVTType.NVT_TYPE_STRUCT:
                         {
-                            cls3.GetStructUnionDetails(ppTree, ref memberCount);
+                            typeTree.GetStructUnionDetails(ppTree, ref memberCount);
                             result = new string[memberCount][];
                             for (int i2 = 0; i2 < memberCount; i2++)
                             {
-                                cls3.ReadTypeTreeNode(ppTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
+                                typeTree.ReadTypeTreeNode(ppTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
                                 if (nodeType == (int)eNVTType.NVT_TYPE_ENUM)
                                     result[i2] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, ppTree);
                             }
@@ -1169,48 +1169,48 @@ namespace Sydera.MoCoPluginV2
 
                     case eNVTType.NVT_TYPE_UNION:
                         {
-                            cls3.GetStructUnionDetails(ppTree, ref memberCount);
+                            typeTree.GetStructUnionDetails(ppTree, ref memberCount);
                             break;
                         }
 
                     case eNVTType.NVT_TYPE_BITF:
                         {
-                            cls3.GetBitfieldDetails(ppTree, ref bitfInfo1, ref bitfInfo2, ref bitfInfo3, ref bitfInfo4, ref bitfInfo5, ref bitfInfo6, ref bitfInfo7, ref bitfInfo8);
+                            typeTree.GetBitfieldDetails(ppTree, ref bitfInfo1, ref bitfInfo2, ref bitfInfo3, ref bitfInfo4, ref bitfInfo5, ref bitfInfo6, ref bitfInfo7, ref bitfInfo8);
                             break;
                         }
 
                     case eNVTType.NVT_TYPE_REFERENCE:
                         {
-                            cls3.GetReferenceDetails(ppTree, ref refScope, ref refIndex);
+                            typeTree.GetReferenceDetails(ppTree, ref refScope, ref refIndex);
                             {
-                                int num3 = OpenFileInfo(catalogPath, lcaFormatSpec.ProgramId, refScope);
-                                cls2.GetNVT(num3, refIndex, out int pCPTNew);
-                                cls3.ScanTypeTree(pCPTNew, out nodeCount, out treeSize);
+                                int refFileId = OpenFileInfo(catalogPath, lcaFormatSpec.ProgramId, refScope);
+                                types.GetNVT(refFileId, refIndex, out int refTypeTree);
+                                typeTree.ScanTypeTree(refTypeTree, out nodeCount, out treeSize);
                                 result = new string[nodeCount][];
                                 for (int i3 = 0; i3 < nodeCount; i3++)
                                 {
-                                    cls3.ReadTypeTreeNode(pCPTNew, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
+                                    typeTree.ReadTypeTreeNode(refTypeTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
                                     if (nodeType == (int)eNVTType.NVT_TYPE_STRUCT)
                                     {
-                                        cls3.GetStructUnionDetails(pCPTNew, ref memberCount);
+                                        typeTree.GetStructUnionDetails(refTypeTree, ref memberCount);
                                         result = new string[memberCount][];
                                         for (int i4 = 0; i4 < memberCount; i4++)
                                         {
-                                            cls3.ReadTypeTreeNode(pCPTNew, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
+                                            typeTree.ReadTypeTreeNode(refTypeTree, out nodeType, out nodeFileTable, out nodeTree, out nodeProgID, out nLen, out nOffset, out nByteOffset, out nBitOffset, out nLower, out nUpper);
                                             if (nodeType == (int)eNVTType.NVT_TYPE_ENUM)
-                                                result[i4] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, pCPTNew);
+                                                result[i4] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, refTypeTree);
                                         }
 
                                         i3 = nodeCount;
                                     }
                                     else if (nodeType == (int)eNVTType.NVT_TYPE_ENUM)
                                     {
-                                        result[i3] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, pCPTNew);
+                                        result[i3] = GetEnumStrings(lcaAppDev, lcaFormatSpec.ProgramId, refTypeTree);
                                     }
                                 }
 
-                                cls3.FreeTypeTree(pCPTNew);
-                                cls1.CloseFile(num3);
+                                typeTree.FreeTypeTree(refTypeTree);
+                                general.CloseFile(refFileId);
                             }
                             i = nodeCount;
                             break;
@@ -1218,29 +1218,29 @@ namespace Sydera.MoCoPluginV2
                 }
             }
 
-            cls3.FreeTypeTree(ppTree);
-            cls1.CloseFile(scope);
+            typeTree.FreeTypeTree(ppTree);
+            general.CloseFile(fileId);
             return result;
         }
 
-        public static string[] GetEnumIndex(ILcaLonMarkObject lonObj, int source, int index)
+        public static string[] GetEnumIndex(ILcaLonMarkObject lonObj, int scope, int index)
         {
             ILcaAppDevice lcaAppDev = (ILcaAppDevice)((ILcaInterface)((ILcaLonMarkObjects)lonObj.Parent).Parent).Parent;
             ILcaSystem lcaSystem = (ILcaSystem)((ILcaSubsystems)((ILcaSubsystem)((ILcaAppDevices)lcaAppDev.Parent).Parent).Parent).Parent;
             new LdrfCatalogClass();
-            LdrfGeneralClass cls1 = new LdrfGeneralClass();
-            int scope = OpenFileInfo(lcaSystem.LdrfCatalogPath, lcaAppDev.ProgramId, source);
-            new LdrfTypesClass().SelectEnumSet(scope, index, out _, out _);
-            LdrfGeneral2 cls2 = new LdrfGeneral2Class();
-            ((ILdrfGeneral2)cls2).GetEnumMemberCount(scope, out int enumMemberCount);
+            LdrfGeneralClass general = new LdrfGeneralClass();
+            int fileId = OpenFileInfo(lcaSystem.LdrfCatalogPath, lcaAppDev.ProgramId, scope);
+            new LdrfTypesClass().SelectEnumSet(fileId, index, out _, out _);
+            LdrfGeneral2 general2 = new LdrfGeneral2Class();
+            ((ILdrfGeneral2)general2).GetEnumMemberCount(fileId, out int enumMemberCount);
             string[] ret = new string[enumMemberCount];
             for (int i = 1; i < enumMemberCount + 1; i++)
             {
-                ((ILdrfGeneral2)cls2).GetEnumMemberByIndex(scope, i, out _, out string memberName, out _, out _);
+                ((ILdrfGeneral2)general2).GetEnumMemberByIndex(fileId, i, out _, out string memberName, out _, out _);
                 ret[i - 1] = memberName;
             }
 
-            cls1.CloseFile(scope);
+            general.CloseFile(fileId);
             return ret;
         }
 
