@@ -19,9 +19,9 @@ namespace Sydera.MoCoPluginV2
         /// </summary>
         private bool _flagSettingUsed;
         /// <summary>
-        /// The flag status g used
+        /// The flag status used
         /// </summary>
-        private bool _flagStatusgUsed;
+        private bool _flagStatusUsed;
         /// <summary>
         /// The MoCo device
         /// </summary>
@@ -360,7 +360,7 @@ namespace Sydera.MoCoPluginV2
         {
             UpdateDrawOrientation(txbWindOrientation.Text);
             _flagSettingUsed = false;
-            _flagStatusgUsed = false;
+            _flagStatusUsed = false;
             if (rbtFixedPos.Checked)
             {
                 pictureBox4.Visible = false;
@@ -424,39 +424,39 @@ namespace Sydera.MoCoPluginV2
 
             labMoCoDeviceShow.Text = MoCoDevice;
 
-            String[] operationMethodArray = hClass.GetEnumIndex(LonObject, 5, 3);
+            String[] priorityNames = hClass.GetEnumIndex(LonObject, 5, 3);
 
-            cobPriority0.Items.AddRange(operationMethodArray);
+            cobPriority0.Items.AddRange(priorityNames);
             cobPriority0.SelectedIndex = 1;
-            cobPriority1.Items.AddRange(operationMethodArray);
+            cobPriority1.Items.AddRange(priorityNames);
             cobPriority1.SelectedIndex = 1;
-            cobPriority2.Items.AddRange(operationMethodArray);
+            cobPriority2.Items.AddRange(priorityNames);
             cobPriority2.SelectedIndex = 1;
-            cobPriority3.Items.AddRange(operationMethodArray);
+            cobPriority3.Items.AddRange(priorityNames);
             cobPriority3.SelectedIndex = 1;
-            cobPriority4.Items.AddRange(operationMethodArray);
+            cobPriority4.Items.AddRange(priorityNames);
             cobPriority4.SelectedIndex = 1;
-            cobPriority5.Items.AddRange(operationMethodArray);
+            cobPriority5.Items.AddRange(priorityNames);
             cobPriority5.SelectedIndex = 1;
-            cobPriority6.Items.AddRange(operationMethodArray);
+            cobPriority6.Items.AddRange(priorityNames);
             cobPriority6.SelectedIndex = 1;
-            cobPriority7.Items.AddRange(operationMethodArray);
+            cobPriority7.Items.AddRange(priorityNames);
             cobPriority7.SelectedIndex = 1;
-            cobPriority8.Items.AddRange(operationMethodArray);
+            cobPriority8.Items.AddRange(priorityNames);
             cobPriority8.SelectedIndex = 1;
-            cobPriority9.Items.AddRange(operationMethodArray);
+            cobPriority9.Items.AddRange(priorityNames);
             cobPriority9.SelectedIndex = 1;
-            cobPriority10.Items.AddRange(operationMethodArray);
+            cobPriority10.Items.AddRange(priorityNames);
             cobPriority10.SelectedIndex = 1;
-            cobPriority11.Items.AddRange(operationMethodArray);
+            cobPriority11.Items.AddRange(priorityNames);
             cobPriority11.SelectedIndex = 1;
-            cobPriority12.Items.AddRange(operationMethodArray);
+            cobPriority12.Items.AddRange(priorityNames);
             cobPriority12.SelectedIndex = 1;
-            cobPriority13.Items.AddRange(operationMethodArray);
+            cobPriority13.Items.AddRange(priorityNames);
             cobPriority13.SelectedIndex = 1;
-            cobPriority14.Items.AddRange(operationMethodArray);
+            cobPriority14.Items.AddRange(priorityNames);
             cobPriority14.SelectedIndex = 1;
-            cobPriority15.Items.AddRange(operationMethodArray);
+            cobPriority15.Items.AddRange(priorityNames);
             cobPriority15.SelectedIndex = 1;
 
             hClass.CalcDevNum();

@@ -258,7 +258,7 @@ namespace Sydera.MoCoPluginV2 {
             IncWait();
             _flagSettingUsed = false;
 
-            if (_flagStatusgUsed) {
+            if (_flagStatusUsed) {
                 hClass.SetValue(txbStatusOut, VAR_NAME.Cnt_nvoStatus);
             }
             else {
@@ -266,7 +266,7 @@ namespace Sydera.MoCoPluginV2 {
                 hClass.SetValue(txbStatusOut, VAR_NAME.Cnt_nvoStatus);
             }
             IncWait();
-            _flagStatusgUsed = false;
+            _flagStatusUsed = false;
 
             switch (MoCoDevice) {
                 case "MOCO_DC":

@@ -62,7 +62,7 @@ namespace Sydera.MoCoPluginV2
 
         private void txbStatusOut_TextChanged(object sender, EventArgs e)
         {
-            _flagStatusgUsed = true;
+            _flagStatusUsed = true;
         }
 
         private void txbSunMinSlatAngle_TextChanged(object sender, EventArgs e)
