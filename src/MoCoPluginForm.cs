@@ -47,7 +47,7 @@ namespace Sydera.MoCoPluginV2
 			Virtual
 		}
 
-		private readonly string[] _deviceNames = { "NodeObject", "SnBlndAct", "SnBlndCtrl", "SnBlndKeys", "SyderaAdapter", "Virtual Functional Block" };
+		private readonly string[] _blockNames = { "NodeObject", "SnBlndAct", "SnBlndCtrl", "SnBlndKeys", "SyderaAdapter", "Virtual Functional Block" };
 		private readonly string[] _deviceProdId = { "8000523D0B060430", "8000523D0B060431", "8000523D0B060432"};
 		private MoCoInterface _tempContr;
 		
@@ -167,9 +167,9 @@ namespace Sydera.MoCoPluginV2
 		public FunctionBlock DevToFunc(string text)
 		{
 			var function = FunctionBlock.None;
-			for (var i = 0; i < _deviceNames.Length; i++)
+			for (var i = 0; i < _blockNames.Length; i++)
 			{
-				if (!text.Contains(_deviceNames[i])) continue;
+				if (!text.Contains(_blockNames[i])) continue;
 				function = (FunctionBlock)(i + 1);
 				break;
 			}

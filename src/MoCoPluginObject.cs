@@ -96,17 +96,17 @@ namespace Sydera.MoCoPluginV2
       }
 
 
-      public delegate void DelRefrens(int y, int pos, string text,int maximum,int startName);
-      public void Refre(int val, int pos, string text,int maximum,int startName)
+      public delegate void DelRefreshWait(int val, int pos, string text,int maximum,int start);
+      public void RefreshWait(int val, int pos, string text,int maximum,int start)
       {
          if (_dlg.InvokeRequired)
          {
-            _dlg.Invoke(new DelRefrens(Refre), val, pos, text, maximum, startName);
+            _dlg.Invoke(new DelRefreshWait(RefreshWait), val, pos, text, maximum, start);
          }
          else
          {
             _dlg.Text = text;
-            _dlg.LabXifText.Text = _devNames[val + startName];
+            _dlg.LabXifText.Text = _devNames[val + start];
             _dlg.ProgBarXif.Maximum = maximum;
             _dlg.ProgBarXif.Value = pos;
 
@@ -182,7 +182,7 @@ namespace Sydera.MoCoPluginV2
                for (int i = start; i < end; i++)
                {
 
-                  Refre(i - start, i - start + 1, "Registering device template", maximum, start);
+                  RefreshWait(i - start, i - start + 1, "Registering device template", maximum, start);
 
                   try
                   {
@@ -261,7 +261,7 @@ namespace Sydera.MoCoPluginV2
             Thread.Sleep(200);
             for (int i = 0; i < _xifIds.Length; i++)
             {
-               Refre(i, i + 1, "Unregistering device template",3,0);
+               RefreshWait(i, i + 1, "Unregistering device template",3,0);
                try
                {
                   var deviceTemplate = ((ILcaDeviceTemplate)templateLib.ItemByProgramId(_xifIds[i]));
