@@ -49,7 +49,7 @@ namespace Sydera.MoCoPluginV2
 
 		private readonly string[] _blockNames = { "NodeObject", "SnBlndAct", "SnBlndCtrl", "SnBlndKeys", "SyderaAdapter", "Virtual Functional Block" };
 		private readonly string[] _deviceProdId = { "8000523D0B060430", "8000523D0B060431", "8000523D0B060432"};
-		private MoCoInterface _tempContr;
+		private MoCoInterface _screen;
 		
 
 		/// <summary>
@@ -332,15 +332,15 @@ namespace Sydera.MoCoPluginV2
 				switch (func)
 				{
 					case FunctionBlock.NodeObject:
-						_tempContr = new MoCoNode
+						_screen = new MoCoNode
 						{
 							LonObject = lmo,
 							LcaClass = Plugin.DecodeObjectName(EnumClassIds.CLASS_NONE, ""),
 							PForm = this
 						};
 						pnlMainForm.Controls.Clear();
-						((MoCoNode)_tempContr).InitForm();
-						pnlMainForm.Controls.Add(_tempContr);
+						((MoCoNode)_screen).InitForm();
+						pnlMainForm.Controls.Add(_screen);
 						break;
 					case FunctionBlock.Actor:
 						hClass.LonObject = lmo;
@@ -390,43 +390,43 @@ namespace Sydera.MoCoPluginV2
 						}
 						break;
 					case FunctionBlock.Control:
-						_tempContr = new MoCoControl
+						_screen = new MoCoControl
 						{
 							LonObject = lmo,
 							PForm = this
 						};
 						pnlMainForm.Controls.Clear();
-						((MoCoControl)_tempContr).InitForm();
-						pnlMainForm.Controls.Add(_tempContr);
+						((MoCoControl)_screen).InitForm();
+						pnlMainForm.Controls.Add(_screen);
 						break;
 					case FunctionBlock.Keys:
-						_tempContr = new MoCoKeys
+						_screen = new MoCoKeys
 						{
 							LonObject = lmo,
 							PForm = this
 						};
 						pnlMainForm.Controls.Clear();
-						((MoCoKeys)_tempContr).InitForm();
-					    pnlMainForm.Controls.Add(_tempContr);
+						((MoCoKeys)_screen).InitForm();
+					    pnlMainForm.Controls.Add(_screen);
 						break;
 					case FunctionBlock.SyderaAdapter:
-						_tempContr = new MoCoAdapter
+						_screen = new MoCoAdapter
 						{
 							LonObject = lmo,
 							PForm = this
 						};
 						pnlMainForm.Controls.Clear();
-						pnlMainForm.Controls.Add(_tempContr);
+						pnlMainForm.Controls.Add(_screen);
 						break;
 					case FunctionBlock.Virtual:
-						_tempContr = new MoCoVirtFuncBlock
+						_screen = new MoCoVirtFuncBlock
 						{
 							LonObject = lmo,
 							PForm = this
 						};
 						pnlMainForm.Controls.Clear();
-						((MoCoVirtFuncBlock)_tempContr).InitForm();
-						pnlMainForm.Controls.Add(_tempContr);
+						((MoCoVirtFuncBlock)_screen).InitForm();
+						pnlMainForm.Controls.Add(_screen);
 						break;
 					case FunctionBlock.None:
 						break;
@@ -459,49 +459,49 @@ namespace Sydera.MoCoPluginV2
 		{
 			SetCheckSpeed(WindUnit.Ms);
 			WUnit = WindUnit.Ms;
-			if (_tempContr != null) _tempContr.UpdateUnits();
+			if (_screen != null) _screen.UpdateUnits();
 		}
 
 		private void kmhToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SetCheckSpeed(WindUnit.KmH);
 			WUnit = WindUnit.KmH;
-			if (_tempContr != null) _tempContr.UpdateUnits();
+			if (_screen != null) _screen.UpdateUnits();
 		}
 
 		private void mphToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SetCheckSpeed(WindUnit.Mph);
 			WUnit = WindUnit.Mph;
-			if (_tempContr != null) _tempContr.UpdateUnits();
+			if (_screen != null) _screen.UpdateUnits();
 		}
 
 		private void celciusToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SetCheckTemp(TempUnit.Cel);
 			Unit = TempUnit.Cel;
-			if (_tempContr != null) _tempContr.UpdateUnits();
+			if (_screen != null) _screen.UpdateUnits();
 		}
 
 		private void fahrenheitToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SetCheckTemp(TempUnit.Far);
 			Unit = TempUnit.Far;
-			if (_tempContr != null) _tempContr.UpdateUnits();
+			if (_screen != null) _screen.UpdateUnits();
 		}
 
 		private void mmToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SetCheckLength(LengthUnit.Mm);
 			LUnit = LengthUnit.Mm;
-			if (_tempContr != null) _tempContr.UpdateUnits();
+			if (_screen != null) _screen.UpdateUnits();
 		}
 
 		private void inchToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SetCheckLength(LengthUnit.Inch);
 			LUnit = LengthUnit.Inch;
-			if (_tempContr != null) _tempContr.UpdateUnits();
+			if (_screen != null) _screen.UpdateUnits();
 		}
 
 		private void englishToolStripMenuItem_Click(object sender, EventArgs e)
