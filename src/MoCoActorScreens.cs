@@ -68,7 +68,6 @@ namespace Sydera.MoCoPluginV2
 
             SuspendLayout();
             Name = GetType().Name;
-            Size = new Size(1020, 680);
             BackgroundImage = Properties.Resources.Background1;
 
             AddLabel(this, Lang(englishTitle, germanTitle), 6, 8, 200);

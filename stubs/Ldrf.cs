@@ -1,6 +1,6 @@
 // Stand-in for Echelon's LonMark resource-file API (LCADRF32Lib). This is NOT Echelon's code: it reads the
 // enumeration sets of the stand-in network file, which is the only resource file the stand-in catalog knows.
-// The type-tree calls are reached by no job of the plug-in and throw NotSupportedException.
+// The type-tree calls throw NotSupportedException: no screen of the plug-in reaches them.
 using System;
 using System.Collections.Generic;
 using System.IO;
